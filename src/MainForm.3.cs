@@ -4,6 +4,7 @@ using System.Reflection;
 using Microsoft.Win32;
 using System.IO;
 using System.Drawing;
+using ClipBoardType = WindowsFormsApplication1.CustomTypicalDayList.ClipBoardType;
 
 namespace WindowsFormsApplication1
 {
@@ -477,7 +478,7 @@ namespace WindowsFormsApplication1
         private uint ReadUIntAtOffest(ref uint aStartOffset, byte[] aTabOfByte)
         {
             uint aIndex = 0;
-            TypeIntToWord aTemp;
+            TypeIntToWord aTemp = new TypeIntToWord();
             aTemp.HMSB = 0;
             aTemp.LMSB = 0;
             aTemp.HLSB = 0;
@@ -503,7 +504,7 @@ namespace WindowsFormsApplication1
         private ushort ReadUShortAtOffest(ref uint aStartOffset, byte[] aTabOfByte)
         {
             ushort aIndex = 0;
-            TypeIntToWord aTemp;
+            TypeIntToWord aTemp = new TypeIntToWord();
             aTemp.HMSB = 0;
             aTemp.LMSB = 0;
             aTemp.HLSB = 0;
@@ -531,7 +532,7 @@ namespace WindowsFormsApplication1
         private ushort ReadInvertUShortAtOffest(ref uint aStartOffset, byte[] aTabOfByte)
         {
             ushort aIndex = 0;
-            TypeIntToWord aTemp;
+            TypeIntToWord aTemp = new TypeIntToWord();
             aTemp.HMSB = 0;
             aTemp.LMSB = 0;
             aTemp.HLSB = 0;

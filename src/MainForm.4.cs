@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
+using ClipBoardType = WindowsFormsApplication1.CustomTypicalDayList.ClipBoardType;
 
 namespace WindowsFormsApplication1
 {

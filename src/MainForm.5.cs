@@ -7,6 +7,7 @@ namespace WindowsFormsApplication1
         using System.Windows.Forms;
         using System.IO;
         using System.Reflection;
+        using ClipBoardType = WindowsFormsApplication1.CustomTypicalDayList.ClipBoardType;
     //
     // Form principale de l'application
     //
