@@ -1,7 +1,22 @@
 using System;
+using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
 {
+    static class Program
+    {
+        /// <summary>
+        /// Main entry point of the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+    }
+
     /// <summary>
     /// A zone owns its own list of typical days; the same day object can be shared only if a caller
     /// adds it twice.
