@@ -850,7 +850,7 @@ namespace WindowsFormsApplication1
                                     for (int iDate = 1; iDate <= 36607; iDate++)
                                     {
                                         aTDIndexRef = aContent[aTDIndex];
-                                        if ((aTDIndexRef != TM3_Max_TypicalDay) && (aTDIndexRef <= aTDNumber))
+                                        if ((aTDIndexRef != TM3_Max_TypicalDay) && (aTDIndexRef < aTDNumber))
                                         {
                                             // The stored byte is used as a zero-based index into
                                             // the typical days just read for this zone.

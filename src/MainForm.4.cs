@@ -988,10 +988,7 @@ namespace WindowsFormsApplication1
                             for (uint aNbDays = 1; aNbDays <= 366; aNbDays++)
                             {
                                 ushort aCommandIndex = this.ReadInvertUShortAtOffest(ref aCptBytes, aByteFromFile);
-                                // Index equal to aNumOfTypicalDay gets through this check although
-                                // the list index stops at count - 1; it would throw, and the outer
-                                // catch would turn it into a message and a false return.
-                                if ((aCommandIndex != MainForm.TM2_Max_TypicalDay) && (aCommandIndex <= aNumOfTypicalDay))
+                                if ((aCommandIndex != MainForm.TM2_Max_TypicalDay) && (aCommandIndex < aNumOfTypicalDay))
                                 {
                                     TypicalDayClass aLocalTypicalDayToAffect = aZone.ListOfTypicalDays[aCommandIndex];
                                     DateTime aLocalDate = new DateTime(2000 + (aCptYear - 1), 1, 1);
@@ -1046,11 +1043,11 @@ namespace WindowsFormsApplication1
             // If there is a project opened
             if (this.MyProject != null)
             {
-                // If there is an event selected
-                if (this.customDailyScheduler1.SelectedEvent != null)
+                // If there is an event selected on the events tab
+                if (this.customDailyScheduler1.SelectedEvent != null && this.tabControl1.SelectedTab == this.tabPageEvents)
                 {
                     // The data format name comes from the enum value, so paste has to look up the
-                    // same name. An event takes priority over a typical day.
+                    // same name. On the events tab an event takes priority over a typical day.
                     Clipboard.SetData(ClipBoardType.EVENT.ToString(), Serialize(this.customDailyScheduler1.SelectedEvent));
                     this.AffectStateOfInterface();
                 }

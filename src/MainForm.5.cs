@@ -638,8 +638,8 @@ namespace WindowsFormsApplication1
                     ParameterValueString = FindIniParameterInAText(TextConfig.StringConfigOpenedProject01, TextConfig.StringConfigOpenedProject02, TextConfig.StringConfigAssignOperator, TextConfig.StringConfigComment, TmpSplit);
                     ProjectFilePath = ParameterValueString;
                     // Only keys 01 to 05 are read back; further saved entries are dropped. Empty
-                    // values are skipped.
-                    for (int i = 1; i <= 5; i++)
+                    // values are skipped. Read from 05 to 01: each one goes to the front of the list.
+                    for (int i = 5; i >= 1; i--)
                         {
                         ParameterValueString = FindIniParameterInAText(TextConfig.StringConfigOpenedProject01, TextConfig.StringConfigOpenedProject03 + string.Format("{0:D2}", i), TextConfig.StringConfigAssignOperator, TextConfig.StringConfigComment, TmpSplit);
                         if (ParameterValueString != string.Empty)
