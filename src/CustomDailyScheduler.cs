@@ -919,11 +919,11 @@ namespace WindowsFormsApplication1
 
         public void List_MouseWheel(object sender, MouseEventArgs e)
         {
-            // Ctrl plus wheel zooms instead of scrolling. Marking the event handled stops the
-            // panel from scrolling as well.
+            // Ctrl plus wheel zooms instead of scrolling. Marking the event handled, where the
+            // runtime passes a HandledMouseEventArgs, stops the panel from scrolling as well.
             if (ModifierKeys == Keys.Control)
             {
-                ((HandledMouseEventArgs)e).Handled = true;
+                if (e is HandledMouseEventArgs) ((HandledMouseEventArgs)e).Handled = true;
                 // A positive delta, wheel away from the user, zooms in.
                 if (e.Delta > 0) toolStripButtonZoomMore_Click(sender, null);
                 if (e.Delta < 0) toolStripButtonZoomLess_Click(sender, null);

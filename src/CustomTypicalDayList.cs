@@ -70,9 +70,9 @@ namespace WindowsFormsApplication1
                         // handler receives the original position.
                         int IndexSrc = ListOfTypicalDays.IndexOf(Src); // On récupère l'index de la D-T source
 
-                        // The cursor position is converted into the sender's coordinates so that
-                        // the row arithmetic uses the same origin as the painted rows.
-                        TypicalDayClass TargetDayTemplate = ReturnPointedDayTempate(m.PointToClient(Cursor.Position).Y);
+                        // The cursor position is converted into the list's coordinates so that
+                        // the row arithmetic uses the same origin as the painted rows, even when scrolled.
+                        TypicalDayClass TargetDayTemplate = ReturnPointedDayTempate(ListZone.PointToClient(Cursor.Position).Y);
 
                         if (ListOfTypicalDays != null)
                         {

@@ -783,7 +783,7 @@ namespace WindowsFormsApplication1
                                     uint aTDOffset = iOffsetOfNextZone + Zone_DataSize;
                                     ushort aEvNumberIndex = 0;
                                     uint aEVOffset = 0;
-                                    for (byte iTD = 1; iTD <= aTDNumber; iTD++)
+                                    for (int iTD = 1; iTD <= aTDNumber; iTD++)
                                     {
                            
 
@@ -916,14 +916,14 @@ namespace WindowsFormsApplication1
         private void viewToolStripMenuItem_DropDownOpened(object sender, EventArgs e)
         {
             // The menu check mirrors which properties-panel button is visible.
-            if (this.customDailyScheduler1.toolStripButtonReduceProperties.Visible)
+            if (this.customDailyScheduler1.toolStripButtonReduceProperties.Available)
                 this.DisplayEventPropertiesToolStripMenuItem.Checked = true; 
             else this.DisplayEventPropertiesToolStripMenuItem.Checked = false; 
         }
 
         private void afficherLesPropriétésDévenementsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (this.customDailyScheduler1.toolStripButtonReduceProperties.Visible)
+            if (this.customDailyScheduler1.toolStripButtonReduceProperties.Available)
                 this.customDailyScheduler1.toolStripButtonReduce_Click(null, null);
             else this.customDailyScheduler1.toolStripButtonEnlarge_Click(sender,e);
         }
