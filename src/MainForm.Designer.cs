@@ -443,11 +443,13 @@ namespace WindowsFormsApplication1
             // previousYearsToolStripMenuItem
             // 
             this.previousYearsToolStripMenuItem.Name = "previousYearsToolStripMenuItem";
+            this.previousYearsToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.PageUp)));
             this.previousYearsToolStripMenuItem.Click += new System.EventHandler(this.previousYearsToolStripMenuItem_Click);
             // 
             // nextYearsToolStripMenuItem
             // 
             this.nextYearsToolStripMenuItem.Name = "nextYearsToolStripMenuItem";
+            this.nextYearsToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Next)));
             this.nextYearsToolStripMenuItem.Click += new System.EventHandler(this.nextYearsToolStripMenuItem_Click);
             // 
             // ToolStripMenuItemViewTypicalDay
