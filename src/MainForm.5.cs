@@ -38,8 +38,8 @@ namespace WindowsFormsApplication1
                             Click_AddHisto(AppText.StringUndoRedo17);
                             }
                         }
-                    // Paste de MyMusiquePlayerClass.TYPICALDAY
-                    if (Clipboard.ContainsData(ClipBoardType.TYPICALDAY.ToString()))
+                    // Paste de MyMusiquePlayerClass.TYPICALDAY, within the device's typical-day limit
+                    if (Clipboard.ContainsData(ClipBoardType.TYPICALDAY.ToString()) && customTypicalDayList1.ListOfTypicalDays.Count < customTypicalDayList1.TypicalDayMax)
                         {
                         // A typical day is pasted whatever tab is shown. If the clipboard holds
                         // both formats, both are pasted.
