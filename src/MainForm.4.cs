@@ -724,8 +724,8 @@ namespace WindowsFormsApplication1
                         aRelativOffset = MainForm.Project_HeaderSize + aRelativOffset * 2;
                         // compute index
                         int aIndex = aLocalZoom.ListOfTypicalDays.IndexOf(aTypicalDay);
-                        // Si pas d'erreur writing d'index ET qu'il n'est pas dépassé
-                        if ((aIndex != -1) && (aIndex < 256))
+                        // Si pas d'erreur writing d'index (two bytes: any index below the 65535 marker)
+                        if (aIndex != -1)
                         {
                             // Write the index of the typical day for this date
                             this.StockInvertUShortAtOffest(ref aRelativOffset, (ushort)aIndex, ref aArrayToWrite);

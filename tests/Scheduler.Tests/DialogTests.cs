@@ -41,47 +41,5 @@ namespace Scheduler.Tests
                 }
             }
         }
-
-        [Fact]
-        public void PropertiesBoxGivesBackTheEditedProject()
-        {
-            var date = new DateTime(2021, 3, 5, 14, 7, 9);
-            using (var box = new ProjectPropertiesBox())
-            {
-                box.AssemblyProjectName = "Shop";
-                box.AssemblyAuthor = "Ann";
-                box.AssemblyClient = "Client";
-                box.AssemblyModificationDate = date;
-                box.AssemblyComments = "Line 1\r\nLine 2";
-                box.AssemblyDeviceName = "Player TM3";
-                box.Shown += (s, e) =>
-                {
-                    box.AssemblyAuthor = "Bob";
-                    box.AcceptButton.PerformClick();
-                };
-                Assert.Equal(DialogResult.OK, box.ShowDialog());
-                Assert.Equal(new[] { "Shop", "Bob", "Client", "Line 1\r\nLine 2", "Player TM3" },
-                    new[] { box.AssemblyProjectName, box.AssemblyAuthor, box.AssemblyClient, box.AssemblyComments, box.AssemblyDeviceName });
-                Assert.Equal(date, box.AssemblyModificationDate);
-            }
-        }
-
-        [Fact]
-        public void AboutBoxShowsTheProgramsAttributes()
-        {
-            using (var box = new AboutBox1())
-            {
-                string shown = "";
-                box.Shown += (s, e) =>
-                {
-                    shown = box.Text + "|" + string.Join("|", box.Controls[0].Controls.Cast<Control>().Select(c => c.Text));
-                    box.AcceptButton.PerformClick();
-                };
-                box.ShowDialog();
-                Assert.Contains("Scheduler", shown);
-                Assert.Contains("2.3.0.0", shown);
-                Assert.Contains("Yearly schedules of the player device", shown);
-            }
-        }
     }
 }

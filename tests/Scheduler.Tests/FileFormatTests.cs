@@ -283,6 +283,11 @@ namespace Scheduler.Tests
                 Assert.Equal(255, w.DayList.ListOfTypicalDays.Count);
                 Assert.False(w.Get<ToolStripMenuItem>("addNewTypicalDayToolStripMenuItem").Enabled);
                 Assert.False(w.Form.toolStripButtonAddTypicalDay.Enabled);
+                // Nor does a pasted copy pass the limit
+                w.Select(last);
+                w.Click("copyToolStripMenuItem");
+                Assert.Empty(MainWindow.Answer(() => w.Click("pasteToolStripMenuItem")));
+                Assert.Equal(255, w.DayList.ListOfTypicalDays.Count);
                 ProjectJobTests.Place(w, last, date);
                 ProjectJobTests.SaveAs(w, file);
             }
@@ -291,6 +296,26 @@ namespace Scheduler.Tests
                 Assert.Empty(Open(w, file));
                 Assert.Equal(255, w.DayList.ListOfTypicalDays.Count);
                 Assert.Equal("Last", w.DayList.ListOfTypicalDays[254].Name);
+                Assert.Equal(new[] { date }, w.Day("Last").ListOfDates);
+            }
+        }
+
+        [Fact]
+        public void TM2KeepsTheDatesOfTypicalDaysPastTheFirst256()
+        {
+            string file = Path.Combine(ProjectJobTests.Folder("many"), "scheduler.tm2");
+            var date = D(2030, 3, 4);
+            using (var w = new MainWindow())
+            {
+                w.NewProject("PlayerTM2.xml");
+                for (int i = 1; i <= 256; i++) w.DayList.ListOfTypicalDays.Add(new TypicalDayClass { Name = "Day " + i });
+                ProjectJobTests.Place(w, w.AddDay("Last"), date);
+                ProjectJobTests.SaveAs(w, file);
+            }
+            using (var w = new MainWindow())
+            {
+                Assert.Empty(Open(w, file));
+                Assert.Equal(257, w.DayList.ListOfTypicalDays.Count);
                 Assert.Equal(new[] { date }, w.Day("Last").ListOfDates);
             }
         }
