@@ -285,7 +285,11 @@ namespace Scheduler.Tests
                 child.OutputDataReceived += (s, e) => errors.AppendLine(e.Data);
                 child.BeginErrorReadLine();
                 child.BeginOutputReadLine();
-                if (child.WaitForExit(60000)) child.WaitForExit(); else child.Kill();
+                // Events are pumped while waiting: the child asks this process for the clipboard
+                // it may still own from an earlier test.
+                var until = DateTime.Now.AddSeconds(60);
+                while (!child.WaitForExit(50) && DateTime.Now < until) Application.DoEvents();
+                if (child.HasExited) child.WaitForExit(); else child.Kill();
                 Assert.True(child.HasExited && child.ExitCode == 0, "exit " + (child.HasExited ? child.ExitCode : -1) + errors);
             }
 
