@@ -44,7 +44,7 @@ namespace WindowsFormsApplication1
             Months = new CustomCalendar[] { customCalendar1, customCalendar2, customCalendar3, customCalendar4,
                 customCalendar5, customCalendar6, customCalendar7, customCalendar8,
                 customCalendar9, customCalendar10, customCalendar11, customCalendar12 };
-            SelectedDayFont = new Font(Font, FontStyle.Bold);
+            SelectedDayFont = new Font(Font, FontStyle.Bold | FontStyle.Underline);
 
             // Selection, drag source and drop target on every day label.
             foreach (CustomCalendar aMonth in Months)
@@ -149,7 +149,7 @@ namespace WindowsFormsApplication1
             ShowSelectedDateNumber();
         }
 
-        // Each day gets the colour of its typical day; selected days are framed and bold.
+        // Each day gets the colour of its typical day; selected days are bold and underlined.
         public void ActualizeColoredDate()
         {
             Dictionary<DateTime, TypicalDayClass> aOwners = new Dictionary<DateTime, TypicalDayClass>();
@@ -167,7 +167,7 @@ namespace WindowsFormsApplication1
                         DateTime aDate = (DateTime)aDay.Tag;
                         aDay.BackColor = aOwners.ContainsKey(aDate) ? aOwners[aDate].BackGroundColor : Color.White;
                         bool aSelected = ListOfSelectedDates.Contains(aDate);
-                        aDay.BorderStyle = aSelected ? BorderStyle.FixedSingle : BorderStyle.None;
+                        // A border would recreate the label's window under Mono, losing its double-click.
                         aDay.Font = aSelected ? SelectedDayFont : Font;
                     }
                 }

@@ -145,6 +145,13 @@ namespace WindowsFormsApplication1
                 return null;
         }
 
+        // Mono invalidates only the direct children on Refresh: the list, further down, is repainted too.
+        public override void Refresh()
+        {
+            base.Refresh();
+            ListZone.Refresh();
+        }
+
         // Mise en place des textes selon la langue.
         public void SetUILanguage()
         {

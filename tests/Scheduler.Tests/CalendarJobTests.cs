@@ -322,8 +322,8 @@ namespace Scheduler.Tests
 
                 Assert.Empty(w.Day("A").ListOfDates);
                 Assert.Equal(new[] { D(6, 5), D(6, 6) }, w.Calendar.ListOfSelectedDates);
-                Assert.Equal(BorderStyle.FixedSingle, DayLabel(w, D(6, 6)).BorderStyle);
-                Assert.Equal(BorderStyle.None, DayLabel(w, D(6, 9)).BorderStyle);
+                Assert.True(DayLabel(w, D(6, 6)).Font.Bold);
+                Assert.False(DayLabel(w, D(6, 9)).Font.Bold);
                 Assert.Equal(System.Drawing.Color.White, DayLabel(w, D(6, 3)).BackColor);
 
                 // Undo put copies of the days in the project: the calendar works on them, so a

@@ -104,11 +104,11 @@ namespace Scheduler.Tests
             Assert.Equal(new[] { D(1, 9), D(1, 10), D(1, 11), D(1, 12) }, calendar.ListOfSelectedDates.OrderBy(d => d));
             Click(calendar, D(1, 7));
             Assert.Equal(6, calendar.ListOfSelectedDates.Count);
-            Assert.Equal(BorderStyle.FixedSingle, Day(calendar, D(1, 8)).BorderStyle);
+            Assert.True(Day(calendar, D(1, 8)).Font.Bold);
             calendar.SetShiftAndControl(false, true);
             Click(calendar, D(1, 10));
             Assert.DoesNotContain(D(1, 10), calendar.ListOfSelectedDates);
-            Assert.Equal(BorderStyle.None, Day(calendar, D(1, 10)).BorderStyle);
+            Assert.False(Day(calendar, D(1, 10)).Font.Bold);
             Click(calendar, D(2, 20));
             Assert.Equal(6, calendar.ListOfSelectedDates.Count);
             Assert.Equal(6, changes);
@@ -116,8 +116,8 @@ namespace Scheduler.Tests
             // Undo/redo replaces the list, then asks the calendar to show it.
             calendar.ListOfSelectedDates = new List<DateTime> { D(1, 10) };
             calendar.SetListOfSelectedDates();
-            Assert.Equal(BorderStyle.FixedSingle, Day(calendar, D(1, 10)).BorderStyle);
-            Assert.Equal(BorderStyle.None, Day(calendar, D(2, 20)).BorderStyle);
+            Assert.True(Day(calendar, D(1, 10)).Font.Bold);
+            Assert.False(Day(calendar, D(2, 20)).Font.Bold);
             calendar.FindForm().Dispose();
         }
 

@@ -33,6 +33,8 @@ namespace Scheduler.Tests
         public MainWindow(bool keepSettings = false)
         {
             if (!keepSettings) File.Delete(IniPath.Replace('\\', '/'));
+            // Mono's file dialog starts in the folder it last used: that folder may be gone.
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
             Form = new MainForm();
             Form.Show();
             Application.DoEvents();
@@ -103,7 +105,9 @@ namespace Scheduler.Tests
                 done.Add(top);
                 seen.Add(top.Text);
                 if (pending.Count == 0) { top.DialogResult = DialogResult.Cancel; return; }
-                pending.Dequeue()(top);
+                // Posted, so that a dialog the answer itself opens is seen by the next tick.
+                Action<Form> answer = pending.Dequeue();
+                top.BeginInvoke((MethodInvoker)(() => answer(top)));
             };
             timer.Start();
             try { action(); }
