@@ -21,6 +21,13 @@ namespace WindowsFormsApplication1
             if (OnstateOfInterfaceChange != null) { OnstateOfInterfaceChange(); }
         }
 
+        // Mono invalidates only the direct children on Refresh: the day view, further down, is repainted too.
+        public override void Refresh()
+        {
+            base.Refresh();
+            dayView1.Refresh();
+        }
+
         private const int MinutesInADay = 60 * 24;
 
         private const int ShadowOffsetX = 0;
