@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
@@ -34,20 +33,13 @@ namespace Scheduler.Tests
                 .Single(l => Equals(l.Tag, date));
         }
 
-        // What a control receives from the user (OnMouseDown, OnDragDrop, OnDoubleClick).
-        static void Raise(Control control, string on, EventArgs e)
-        {
-            typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
-            Application.DoEvents();
-        }
-
         // A click on the first date, Ctrl+clicks on the others.
         static void Pick(MainWindow w, params DateTime[] dates)
         {
             for (int i = 0; i < dates.Length; i++)
             {
                 if (i == 1) w.Call("MainForm_KeyDown", w.Form, new KeyEventArgs(Keys.ControlKey | Keys.Control));
-                Raise(DayLabel(w, dates[i]), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+                MainWindow.Raise(DayLabel(w, dates[i]), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
             }
             w.Call("MainForm_KeyUp", w.Form, new KeyEventArgs(Keys.ControlKey));
         }
@@ -55,15 +47,7 @@ namespace Scheduler.Tests
         // A typical day dragged from the list and dropped on a date.
         static void Drop(MainWindow w, DateTime date, TypicalDayClass day)
         {
-            Raise(DayLabel(w, date), "OnDragDrop", new DragEventArgs(new DataObject(day), 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
-        }
-
-        // A menu shortcut key, as the window processes it.
-        static void Shortcut(MainWindow w, Keys keys)
-        {
-            var args = new object[] { Message.Create(w.Form.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero), keys };
-            typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w.Form, args);
-            Application.DoEvents();
+            MainWindow.Raise(DayLabel(w, date), "OnDragDrop", new DragEventArgs(new DataObject(day), 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
         }
 
         static void PickYear(MainWindow w, int year)
@@ -73,7 +57,6 @@ namespace Scheduler.Tests
             Application.DoEvents();
         }
 
-        static bool Enabled(MainWindow w, string item) { return w.Get<ToolStripItem>(item).Enabled; }
 
         [Fact]
         public void ViewMenuAndTabsSwitchTheTabAndItsTools()
@@ -86,20 +69,20 @@ namespace Scheduler.Tests
                 Assert.Same(w.Get<TabPage>("tabPageEvents"), tabs.SelectedTab);
                 Assert.True(w.Get<ToolStripMenuItem>("ToolStripMenuItemViewTypicalDay").Checked);
                 Assert.False(w.Get<ToolStripMenuItem>("ToolStripMenuItemViewCalendar").Checked);
-                Assert.True(Enabled(w, "hTMLViewToolStripMenuItem"));
-                Assert.False(Enabled(w, "repeatDateToolStripMenuItem"));
+                Assert.True(w.Enabled("hTMLViewToolStripMenuItem"));
+                Assert.False(w.Enabled("repeatDateToolStripMenuItem"));
 
                 w.Click("ToolStripMenuItemViewCalendar");
                 Assert.Same(w.Get<TabPage>("tabPageCalendar"), tabs.SelectedTab);
                 Assert.True(w.Get<ToolStripMenuItem>("ToolStripMenuItemViewCalendar").Checked);
                 Assert.False(w.Get<ToolStripMenuItem>("ToolStripMenuItemViewTypicalDay").Checked);
-                Assert.False(Enabled(w, "hTMLViewToolStripMenuItem"));
-                Assert.True(Enabled(w, "repeatDateToolStripMenuItem"));
+                Assert.False(w.Enabled("hTMLViewToolStripMenuItem"));
+                Assert.True(w.Enabled("repeatDateToolStripMenuItem"));
 
                 // The tab itself.
                 w.Tab(false);
                 Assert.True(w.Get<ToolStripMenuItem>("ToolStripMenuItemViewTypicalDay").Checked);
-                Assert.False(Enabled(w, "toolStripButtonRepeat"));
+                Assert.False(w.Enabled("toolStripButtonRepeat"));
             }
         }
 
@@ -194,9 +177,9 @@ namespace Scheduler.Tests
                 Assert.Equal(2043, shown());
                 w.Click("previousYearsToolStripMenuItem");
                 Assert.Equal(2042, shown());
-                Shortcut(w, Keys.Control | Keys.PageDown);
+                w.Shortcut(Keys.Control | Keys.PageDown);
                 Assert.Equal(2043, shown());
-                Shortcut(w, Keys.Control | Keys.PageUp);
+                w.Shortcut(Keys.Control | Keys.PageUp);
                 Assert.Equal(2042, shown());
                 Assert.Equal("2042", w.Get<ToolStripItem>("toolStripDropDownButtonDates").Text);
                 DayLabel(w, new DateTime(2042, 12, 31));
@@ -210,11 +193,11 @@ namespace Scheduler.Tests
             {
                 w.Day("A").ListOfDates.Add(D(4, 1));
                 w.Select(w.Day("B"));
-                Raise(DayLabel(w, D(4, 2)), "OnDoubleClick", EventArgs.Empty);
+                MainWindow.Raise(DayLabel(w, D(4, 2)), "OnDoubleClick", EventArgs.Empty);
                 Assert.Same(w.Day("B"), w.DayList.SelectedTypicalDay);
                 Assert.Same(w.Get<TabPage>("tabPageCalendar"), w.Get<TabControl>("tabControl1").SelectedTab);
 
-                Raise(DayLabel(w, D(4, 1)), "OnDoubleClick", EventArgs.Empty);
+                MainWindow.Raise(DayLabel(w, D(4, 1)), "OnDoubleClick", EventArgs.Empty);
                 Assert.Same(w.Day("A"), w.DayList.SelectedTypicalDay);
                 Assert.Same(w.Day("A"), w.DayView.MyTypicalDay);
                 Assert.Same(w.Get<TabPage>("tabPageEvents"), w.Get<TabControl>("tabControl1").SelectedTab);
@@ -342,22 +325,22 @@ namespace Scheduler.Tests
         {
             using (var w = Start())
             {
-                Assert.False(Enabled(w, "deleteTypcialDayInSelectedDateToolStripMenuItem"));
+                Assert.False(w.Enabled("deleteTypcialDayInSelectedDateToolStripMenuItem"));
                 Pick(w, D(1, 5));
-                Assert.True(Enabled(w, "deleteTypcialDayInSelectedDateToolStripMenuItem"));
+                Assert.True(w.Enabled("deleteTypcialDayInSelectedDateToolStripMenuItem"));
 
                 PickYear(w, 2099);
-                Assert.False(Enabled(w, "nextYearsToolStripMenuItem") || Enabled(w, "toolStripButtonNextYear"));
-                Assert.True(Enabled(w, "previousYearsToolStripMenuItem") && Enabled(w, "toolStripButtonPreviousYear"));
+                Assert.False(w.Enabled("nextYearsToolStripMenuItem") || w.Enabled("toolStripButtonNextYear"));
+                Assert.True(w.Enabled("previousYearsToolStripMenuItem") && w.Enabled("toolStripButtonPreviousYear"));
                 PickYear(w, 2000);
-                Assert.False(Enabled(w, "previousYearsToolStripMenuItem") || Enabled(w, "toolStripButtonPreviousYear"));
-                Assert.True(Enabled(w, "nextYearsToolStripMenuItem") && Enabled(w, "toolStripButtonNextYear"));
-                Shortcut(w, Keys.Control | Keys.PageUp);
+                Assert.False(w.Enabled("previousYearsToolStripMenuItem") || w.Enabled("toolStripButtonPreviousYear"));
+                Assert.True(w.Enabled("nextYearsToolStripMenuItem") && w.Enabled("toolStripButtonNextYear"));
+                w.Shortcut(Keys.Control | Keys.PageUp);
                 Assert.Equal(2000, w.Calendar.StartCalendar.Year);
 
                 w.Tab(false);
                 Assert.DoesNotContain(new[] { "toolStripDropDownButtonDates", "nextYearsToolStripMenuItem", "repeatDateToolStripMenuItem",
-                    "deleteTypcialDayInSelectedDateToolStripMenuItem", "toolStripButtonDeleteTypcialDayInMC" }, i => Enabled(w, i));
+                    "deleteTypcialDayInSelectedDateToolStripMenuItem", "toolStripButtonDeleteTypcialDayInMC" }, i => w.Enabled(i));
             }
         }
     }

@@ -25,32 +25,9 @@ namespace Scheduler.Tests
             return w;
         }
 
-        // A key combination as the window receives it before any control: menu shortcuts answer it.
-        static bool Shortcut(MainWindow w, Keys keys)
-        {
-            var args = new object[] { Message.Create(w.DayView.dayView1.Handle, 0x100, (IntPtr)(int)(keys & Keys.KeyCode), IntPtr.Zero), keys };
-            bool taken = (bool)typeof(Form).GetMethod("ProcessCmdKey", Any).Invoke(w.Form, args);
-            Application.DoEvents();
-            return taken;
-        }
-
-        // What a control receives from the user (OnMouseDown, OnDragDrop...): its handlers run.
-        static void Raise(object control, string on, EventArgs e)
-        {
-            control.GetType().GetMethod(on, Any, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-            Application.DoEvents();
-        }
-
-        static bool Enabled(MainWindow w, string item) { return w.Get<ToolStripItem>(item).Enabled; }
         static string LastStep(MainWindow w) { return w.UndoList.Last().Name; }
         static List<MyMusicEventClass> Events(MainWindow w) { return w.DayView.MyTypicalDay.Events; }
         static string Commands(MyMusicEventClass ev) { return string.Join(" ", Enumerable.Range(0, ev.GetNumOfCmd()).Select(i => ev.GetCmd(i).code + ":" + ev.GetCmd(i).value)); }
-
-        // Answer of a message box: notes its text, then presses the button.
-        static Action<Form> Reply(List<string> texts, DialogResult result)
-        {
-            return f => { texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f)); f.DialogResult = result; };
-        }
 
         // Answer of the typical-day box: notes the name it offers, types name (and comments) then OK.
         static Action<Form> DayAnswer(List<string> offered, string name, string comments = null)
@@ -75,8 +52,8 @@ namespace Scheduler.Tests
         // A left click on the event drawn at that minute.
         static void ClickEvent(MainWindow w, int minute)
         {
-            Raise(w.DayView.dayView1, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, Y(w, minute) + 2, 0));
-            Raise(w.DayView.dayView1, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 20, Y(w, minute) + 2, 0));
+            MainWindow.Raise(w.DayView.dayView1, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, Y(w, minute) + 2, 0));
+            MainWindow.Raise(w.DayView.dayView1, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 20, Y(w, minute) + 2, 0));
         }
 
         // The selected event dragged over the day view to a minute and dropped, as the drag the
@@ -87,8 +64,8 @@ namespace Scheduler.Tests
             DayView v = w.DayView.dayView1;
             Cursor.Position = v.PointToScreen(new Point(20, Y(w, minute)));
             var args = new DragEventArgs(new DataObject("Event"), 0, Cursor.Position.X, Cursor.Position.Y, allowed, DragDropEffects.None);
-            Raise(v, "OnDragEnter", args);
-            Raise(v, "OnDragDrop", args);
+            MainWindow.Raise(v, "OnDragEnter", args);
+            MainWindow.Raise(v, "OnDragDrop", args);
             return args.Effect;
         }
 
@@ -100,7 +77,7 @@ namespace Scheduler.Tests
             Cursor.Position = list.PointToScreen(new Point(5, row * (list.Font.Height + 1) + 2));
             object panel = typeof(CustomTypicalDayList).GetField("panelFullList", Any).GetValue(w.DayList);
             var args = new DragEventArgs(new DataObject(w.DayList.SelectedTypicalDay), 0, Cursor.Position.X, Cursor.Position.Y, allowed, DragDropEffects.None);
-            Assert.Equal(answers.Length, MainWindow.Answer(() => Raise(panel, "OnDragDrop", args), answers).Count);
+            Assert.Equal(answers.Length, MainWindow.Answer(() => MainWindow.Raise(panel, "OnDragDrop", args), answers).Count);
         }
 
         static string[] Names(MainWindow w) { return w.Project.ListOfZone[0].ListOfTypicalDays.Select(d => d.Name).ToArray(); }
@@ -132,7 +109,7 @@ namespace Scheduler.Tests
                 TypicalDayClass a = w.Day("A");
                 w.AddEvent(600, "x", 0, 12);
                 var offered = new List<string>();
-                var seen = MainWindow.Answer(() => Raise(w.DayList.ListZone, "OnDoubleClick", EventArgs.Empty), DayAnswer(offered, "Sunday", "closed"));
+                var seen = MainWindow.Answer(() => MainWindow.Raise(w.DayList.ListZone, "OnDoubleClick", EventArgs.Empty), DayAnswer(offered, "Sunday", "closed"));
                 Assert.Equal(new[] { AppText.StringEditTypicalDayBox02 }, seen);
                 Assert.Equal("A", offered.Single());
                 Assert.Equal(new[] { "Sunday" }, Names(w));
@@ -163,7 +140,7 @@ namespace Scheduler.Tests
                 Assert.Same(b, w.Calendar.FindTypicalDay(d2));
                 Assert.Null(w.DayList.SelectedTypicalDay);
                 Assert.Null(w.DayView.MyTypicalDay);
-                Assert.False(Enabled(w, "deleteSelectedTypicalDayToolStripMenuItem"));
+                Assert.False(w.Enabled("deleteSelectedTypicalDayToolStripMenuItem"));
                 Assert.Equal(AppText.StringUndoRedo09, LastStep(w));
             }
         }
@@ -174,16 +151,16 @@ namespace Scheduler.Tests
             using (var w = Start("A", "B", "C"))
             {
                 w.Select(w.Day("C"));
-                Assert.True(Shortcut(w, Keys.Control | Keys.Shift | Keys.Up));
+                Assert.True(w.Shortcut(Keys.Control | Keys.Shift | Keys.Up));
                 Assert.Equal(new[] { "A", "C", "B" }, Names(w));
                 w.Click("toolStripButtonTypicalDayUp");
                 Assert.Equal(new[] { "C", "A", "B" }, Names(w));
-                Assert.False(Enabled(w, "toolStripMenuItemTypicalDayUp"));
+                Assert.False(w.Enabled("toolStripMenuItemTypicalDayUp"));
                 Assert.Equal(AppText.StringUndoRedo23, LastStep(w));
 
                 DropDay(w, 2, DragDropEffects.Copy | DragDropEffects.Move | DragDropEffects.Link | DragDropEffects.Scroll);
                 Assert.Equal(new[] { "A", "B", "C" }, Names(w));
-                Assert.True(Shortcut(w, Keys.Control | Keys.Shift | Keys.Up));
+                Assert.True(w.Shortcut(Keys.Control | Keys.Shift | Keys.Up));
                 Assert.Equal(new[] { "A", "C", "B" }, Names(w));
                 Assert.Equal(4, w.UndoList.Count(h => h.Name == AppText.StringUndoRedo23));
             }
@@ -218,7 +195,7 @@ namespace Scheduler.Tests
                 w.AddEvent(900, "y", 0, 13);
                 TypicalDayClass a = w.Day("A"), b = w.Day("B");
                 Control list = w.DayList.ListZone;
-                Raise(list, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, list.Font.Height + 3, 0));
+                MainWindow.Raise(list, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, list.Font.Height + 3, 0));
                 Assert.Same(b, w.DayList.SelectedTypicalDay);
                 Assert.Same(b, w.DayView.MyTypicalDay);
                 w.Key(Keys.Shift | Keys.Down);
@@ -237,7 +214,7 @@ namespace Scheduler.Tests
                 Assert.Same(a.Events[0], w.DayView.SelectedEvent);
                 ClickEvent(w, 900);
                 Assert.Same(a.Events[1], w.DayView.SelectedEvent);
-                Assert.True(Enabled(w, "editEventToolStripMenuItem"));
+                Assert.True(w.Enabled("editEventToolStripMenuItem"));
             }
         }
 
@@ -264,7 +241,7 @@ namespace Scheduler.Tests
                 w.AddEvent(900, "y", 0, 13);
                 ClickEvent(w, 600);
                 var offered = new List<string>();
-                var seen = MainWindow.Answer(() => Raise(w.DayView.dayView1, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 20, Y(w, 600) + 2, 0)), f =>
+                var seen = MainWindow.Answer(() => MainWindow.Raise(w.DayView.dayView1, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 20, Y(w, 600) + 2, 0)), f =>
                 {
                     offered.Add(MainWindow.Field<NumericUpDown>(f, "numericUpDownHour").Value + ":" + MainWindow.Field<NumericUpDown>(f, "numericUpDownMinute").Value + " " + MainWindow.Field<TextBox>(f, "textBoxComments").Text);
                     MainWindow.Field<NumericUpDown>(f, "numericUpDownMinute").Value = 15;
@@ -294,7 +271,7 @@ namespace Scheduler.Tests
                 w.Key(Keys.Delete);
                 Assert.Same(kept, Events(w).Single());
                 Assert.Null(w.DayView.SelectedEvent);
-                Assert.False(Enabled(w, "deleteEventToolStripMenuItem"));
+                Assert.False(w.Enabled("deleteEventToolStripMenuItem"));
                 Assert.Equal(AppText.StringUndoRedo05, LastStep(w));
             }
         }
@@ -307,7 +284,7 @@ namespace Scheduler.Tests
                 MyMusicEventClass ev = w.AddEvent(600, "x", 0, 12);
                 w.AddEvent(300, "y", 0, 13);
                 ClickEvent(w, 600);
-                Assert.True(Shortcut(w, Keys.Control | Keys.Down));
+                Assert.True(w.Shortcut(Keys.Control | Keys.Down));
                 Assert.Equal(601, ev.MinuteOfTheDay);
                 w.Click("eventUpToolStripMenuItem");
                 w.Click("eventUpToolStripMenuItem");
@@ -378,7 +355,7 @@ namespace Scheduler.Tests
                 w.Click("toolStripButtonZoomLess");
                 w.Click("toolStripButtonZoomLess");
                 Assert.Equal(7, v.ZoomFactorRef);
-                Assert.False(Enabled(w, "zoomToolStripMenuItemZoomLess"));
+                Assert.False(w.Enabled("zoomToolStripMenuItemZoomLess"));
 
                 w.Tab(true);
                 w.Key(Keys.Control | Keys.Add);
@@ -386,12 +363,12 @@ namespace Scheduler.Tests
                 Assert.Equal(6, v.ZoomFactorRef);
                 for (int i = 0; i < 6; i++) w.Key(Keys.Control | Keys.Add);
                 Assert.Equal(1, v.ZoomFactorRef);
-                Assert.False(Enabled(w, "toolStripButtonZoomMore"));
+                Assert.False(w.Enabled("toolStripButtonZoomMore"));
                 w.Key(Keys.Control | Keys.Subtract);
                 Assert.Equal(2, v.ZoomFactorRef);
 
                 // The wheel without Ctrl scrolls and leaves the zoom (Ctrl can't be held here).
-                Raise(v.dayView1, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 20, 20, 120));
+                MainWindow.Raise(v.dayView1, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 20, 20, 120));
                 Assert.Equal(2, v.ZoomFactorRef);
             }
         }
@@ -480,12 +457,12 @@ namespace Scheduler.Tests
                 w.Click("RedoStripButton");
                 Assert.Equal(600, w.Day("A").Events.Single().MinuteOfTheDay);
                 Assert.Same(w.Day("A").Events[0], w.DayView.SelectedEvent);
-                Assert.False(Enabled(w, "redoToolStripMenuItem"));
+                Assert.False(w.Enabled("redoToolStripMenuItem"));
 
                 w.Click("undoToolStripMenuItem");
                 w.AddDay("B");
                 Assert.Equal(new[] { AppText.StringUndoRedo15, AppText.StringUndoRedo08, AppText.StringUndoRedo08 }, w.UndoList.Select(h => h.Name));
-                Assert.False(Enabled(w, "redoToolStripMenuItem"));
+                Assert.False(w.Enabled("redoToolStripMenuItem"));
                 Assert.Empty(w.Day("A").Events);
             }
         }
@@ -500,9 +477,9 @@ namespace Scheduler.Tests
                 int steps = w.UndoList.Count;
                 var texts = new List<string>();
                 var offered = new List<string>();
-                MainWindow.Answer(() => w.Click("addNewTypicalDayToolStripMenuItem"), DayAnswer(offered, "   "), Reply(texts, DialogResult.OK));
-                MainWindow.Answer(() => w.Click("addNewTypicalDayToolStripMenuItem"), DayAnswer(offered, " A "), Reply(texts, DialogResult.OK));
-                MainWindow.Answer(() => w.Click("editTypicalDayToolStripMenuItem"), DayAnswer(offered, "B"), Reply(texts, DialogResult.OK));
+                MainWindow.Answer(() => w.Click("addNewTypicalDayToolStripMenuItem"), DayAnswer(offered, "   "), MainWindow.Reply(texts, DialogResult.OK));
+                MainWindow.Answer(() => w.Click("addNewTypicalDayToolStripMenuItem"), DayAnswer(offered, " A "), MainWindow.Reply(texts, DialogResult.OK));
+                MainWindow.Answer(() => w.Click("editTypicalDayToolStripMenuItem"), DayAnswer(offered, "B"), MainWindow.Reply(texts, DialogResult.OK));
                 Assert.Equal(new[] { AppText.StringTypicalDayList06 + " " + AppText.StringTypicalDayList08, AppText.StringTypicalDayList06 + " " + AppText.StringTypicalDayList07, AppText.StringTypicalDayList06 + " " + AppText.StringTypicalDayList07 }, texts);
                 MainWindow.Answer(() => w.Click("addNewTypicalDayToolStripMenuItem"), MainWindow.Press(DialogResult.Cancel));
                 Assert.Equal(new[] { "A", "B" }, Names(w));
@@ -523,9 +500,9 @@ namespace Scheduler.Tests
             {
                 MyMusicEventClass first = w.AddEvent(600, "first", 0, 12);
                 var texts = new List<string>();
-                MainWindow.Answer(() => w.Click("addNewEventToolStripMenuItem"), MainWindow.EventAnswer(600, "second", 0, 13), Reply(texts, DialogResult.No));
+                MainWindow.Answer(() => w.Click("addNewEventToolStripMenuItem"), MainWindow.EventAnswer(600, "second", 0, 13), MainWindow.Reply(texts, DialogResult.No));
                 Assert.Same(first, Events(w).Single());
-                MainWindow.Answer(() => w.Click("addNewEventToolStripMenuItem"), MainWindow.EventAnswer(600, "third", 0, 14), Reply(texts, DialogResult.Yes));
+                MainWindow.Answer(() => w.Click("addNewEventToolStripMenuItem"), MainWindow.EventAnswer(600, "third", 0, 14), MainWindow.Reply(texts, DialogResult.Yes));
                 Assert.Equal("third 1:14", Events(w).Single().Comments + " " + Commands(Events(w)[0]));
                 Assert.Equal(new[] { AppText.StringDailyList01, AppText.StringDailyList01 }, texts);
 
@@ -568,13 +545,13 @@ namespace Scheduler.Tests
             {
                 w.AddEvent(600, "x", 0, 12);
                 w.Click("copyToolStripMenuItem");
-                Assert.True(Enabled(w, "pasteToolStripMenuItem"));
+                Assert.True(w.Enabled("pasteToolStripMenuItem"));
                 w.Tab(true);
-                Assert.False(Enabled(w, "pasteToolStripMenuItem"));
-                Assert.False(Enabled(w, "toolStripButtonPaste"));
+                Assert.False(w.Enabled("pasteToolStripMenuItem"));
+                Assert.False(w.Enabled("toolStripButtonPaste"));
                 w.Tab(false);
                 w.Click("deleteSelectedTypicalDayToolStripMenuItem");
-                Assert.False(Enabled(w, "pasteToolStripMenuItem"));
+                Assert.False(w.Enabled("pasteToolStripMenuItem"));
             }
         }
 
@@ -587,15 +564,15 @@ namespace Scheduler.Tests
                 w.AddEvent(1, "y", 0, 13);
                 w.Key(Keys.Down);
                 Assert.Same(first, w.DayView.SelectedEvent);
-                Assert.False(Enabled(w, "eventUpToolStripMenuItem"));
+                Assert.False(w.Enabled("eventUpToolStripMenuItem"));
                 int steps = w.UndoList.Count;
-                Assert.True(Shortcut(w, Keys.Control | Keys.Down));
+                Assert.True(w.Shortcut(Keys.Control | Keys.Down));
                 Assert.Equal(0, first.MinuteOfTheDay);
                 Assert.Equal(steps, w.UndoList.Count);
 
                 MyMusicEventClass last = w.AddEvent(1439, "z", 0, 14);
-                Assert.False(Enabled(w, "eventDownToolStripMenuItem"));
-                Assert.False(Shortcut(w, Keys.Control | Keys.Down));
+                Assert.False(w.Enabled("eventDownToolStripMenuItem"));
+                Assert.False(w.Shortcut(Keys.Control | Keys.Down));
 
                 // Drops: onto an occupied minute, or offering both Move and Copy, change nothing.
                 w.AddEvent(640, "a", 0, 15);
@@ -625,7 +602,7 @@ namespace Scheduler.Tests
                 Assert.Equal(new[] { 480, 540, 600, 630, 660, 720 }, Events(w).Select(e => e.MinuteOfTheDay));
 
                 var texts = new List<string>();
-                MainWindow.Answer(() => w.Click("repeatEventToolStripMenuItem"), Repeat(0, 0, 23, 0, false), Reply(texts, DialogResult.OK));
+                MainWindow.Answer(() => w.Click("repeatEventToolStripMenuItem"), Repeat(0, 0, 23, 0, false), MainWindow.Reply(texts, DialogResult.OK));
                 Assert.Equal(new[] { AppText.StringDailyList03 }, texts);
                 Assert.Equal(6, Events(w).Count);
             }

@@ -229,7 +229,7 @@ namespace Scheduler.Tests
                 {
                     var texts = new List<string>();
                     object result = null;
-                    MainWindow.Answer(() => result = w.Call("OpenXMLDeviceLib", c.Item1), ProjectJobTests.Reply(texts, DialogResult.OK));
+                    MainWindow.Answer(() => result = w.Call("OpenXMLDeviceLib", c.Item1), MainWindow.Reply(texts, DialogResult.OK));
                     Assert.Equal(c.Item2, result);
                     Assert.Equal(new[] { c.Item1 + " : " + c.Item3 }, texts);
                     // The project's device stays as it was.
@@ -253,7 +253,7 @@ namespace Scheduler.Tests
                 string tm3 = Path.Combine(dir, "list.tm3");
                 File.WriteAllText(tm3, text);
                 var texts = new List<string>();
-                MainWindow.Answer(() => w.Call("GenericOpenProjectFile", tm3), ProjectJobTests.Reply(texts, DialogResult.OK), ProjectJobTests.Reply(texts, DialogResult.OK));
+                MainWindow.Answer(() => w.Call("GenericOpenProjectFile", tm3), MainWindow.Reply(texts, DialogResult.OK), MainWindow.Reply(texts, DialogResult.OK));
                 Assert.Equal(new[] { AppText.StringProjectFileErrorMsg02, AppText.StringProjectFileErrorMsg04 }, texts);
                 Assert.Null(w.Project);
                 Assert.Equal("", w.Get<string>("ProjectFilePath"));
@@ -264,7 +264,7 @@ namespace Scheduler.Tests
                 string tm2 = Path.Combine(dir, "list.tm2");
                 File.WriteAllText(tm2, text);
                 texts.Clear();
-                MainWindow.Answer(() => w.Call("GenericOpenProjectFile", tm2), ProjectJobTests.Reply(texts, DialogResult.OK));
+                MainWindow.Answer(() => w.Call("GenericOpenProjectFile", tm2), MainWindow.Reply(texts, DialogResult.OK));
                 Assert.Equal(new[] { AppText.StringProjectFileErrorMsg04 }, texts);
                 Assert.Null(w.Project);
             }

@@ -57,6 +57,24 @@ namespace Scheduler.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A key combination as the window receives it before any control: menu shortcuts answer it.</summary>
+        public bool Shortcut(Keys keys)
+        {
+            var args = new object[] { Message.Create(Form.Handle, 0x100, (IntPtr)(int)(keys & Keys.KeyCode), IntPtr.Zero), keys };
+            bool taken = (bool)typeof(Form).GetMethod("ProcessCmdKey", Any).Invoke(Form, args);
+            Application.DoEvents();
+            return taken;
+        }
+
+        /// <summary>What a control receives from the user (OnMouseDown, OnDragDrop...): its handlers run.</summary>
+        public static void Raise(object control, string on, EventArgs e)
+        {
+            control.GetType().GetMethod(on, Any, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
+        public bool Enabled(string item) { return Get<ToolStripItem>(item).Enabled; }
+
         /// <summary>A key pressed and released on the window (KeyPreview).</summary>
         public void Key(Keys keyData)
         {
@@ -141,6 +159,12 @@ namespace Scheduler.Tests
                 f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
                 ((Button)f.AcceptButton).PerformClick();
             };
+        }
+
+        /// <summary>Answer of a MessageBox: keeps its text, then presses the button.</summary>
+        public static Action<Form> Reply(List<string> texts, DialogResult button)
+        {
+            return f => { texts.Add(Field<string>(f, "msgbox_text")); f.DialogResult = button; };
         }
 
         public static readonly Action<Form> Ok = f => f.AcceptButton.PerformClick();

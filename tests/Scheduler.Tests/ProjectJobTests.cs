@@ -25,12 +25,6 @@ namespace Scheduler.Tests
             return dir;
         }
 
-        /// <summary>Answer of a MessageBox: keeps its text, then presses the button.</summary>
-        internal static Action<Form> Reply(List<string> texts, DialogResult button)
-        {
-            return f => { texts.Add(MainWindow.Field<string>(f, "msgbox_text")); f.DialogResult = button; };
-        }
-
         /// <summary>File > Save as, the name typed in the file dialog (a scheduler.* name: no warning).</summary>
         internal static void SaveAs(MainWindow w, string file)
         {
@@ -102,7 +96,7 @@ namespace Scheduler.Tests
                 // The New button again: the changed project is offered for saving (No), then the
                 // device box is cancelled: the project is gone, nothing to edit.
                 var texts = new List<string>();
-                MainWindow.Answer(() => w.Click("NewProjecttoolStripButton"), Reply(texts, DialogResult.No), MainWindow.Press(DialogResult.Cancel));
+                MainWindow.Answer(() => w.Click("NewProjecttoolStripButton"), MainWindow.Reply(texts, DialogResult.No), MainWindow.Press(DialogResult.Cancel));
                 Assert.Equal(new[] { AppText.StringProjectFileSaveMsg01 }, texts);
                 Assert.Null(w.Project);
                 Assert.False(w.Get<ToolStripMenuItem>("enregistrerToolStripMenuItem1").Enabled);
@@ -207,7 +201,7 @@ namespace Scheduler.Tests
                         suggested = f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text;
                         MainWindow.FileAnswer(file)(f);
                     },
-                    Reply(texts, DialogResult.OK));
+                    MainWindow.Reply(texts, DialogResult.OK));
                 Assert.Equal("scheduler.tm3", suggested);
                 Assert.Equal(new[] { AppText.StringWarning01 }, texts);
                 Assert.True(File.Exists(file));
@@ -269,7 +263,7 @@ namespace Scheduler.Tests
                 SaveAs(w, file);
                 w.AddDay("Sunday");
                 var texts = new List<string>();
-                MainWindow.Answer(() => w.Click("quitterToolStripMenuItem1"), Reply(texts, DialogResult.Yes));
+                MainWindow.Answer(() => w.Click("quitterToolStripMenuItem1"), MainWindow.Reply(texts, DialogResult.Yes));
                 Assert.Equal(new[] { AppText.StringProjectFileSaveMsg01 }, texts);
                 Assert.True(w.Form.IsDisposed);
             }
