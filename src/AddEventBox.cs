@@ -827,7 +827,7 @@ namespace WindowsFormsApplication1
 
             // sender is numericUpDownxxx ?
             if (sender is NumericUpDown)
-                ((NumericUpDown)sender).Select(0, ((NumericUpDown)sender).Text.Length);
+                RepeatEvent.SelectTextToType((NumericUpDown)sender);
         }
 
         private void AddEventBox_Shown(object sender, EventArgs e)

@@ -120,6 +120,7 @@ namespace WindowsFormsApplication1
             customCmdViewControl1.TitleColumnTable[0] = AppText.StringCommandView01;
             customCmdViewControl1.TitleColumnTable[1] = AppText.StringCommandView02;
             customCmdViewControl1.TitleColumnTable[2] = AppText.StringCommandView03;
+            customCmdViewControl1.Refresh();
         }
 
 

@@ -128,6 +128,7 @@ namespace WindowsFormsApplication1
                                         customDailyScheduler1.SelectedEvent.MinuteOfTheDay = newTimeCode;
                                         customDailyScheduler1.SortEvent();
                                         customDailyScheduler1.Refresh();
+                                        customDailyScheduler1.DrawMyMusicEventProperties(customDailyScheduler1.SelectedEvent);
                                         Click_AddHisto(AppText.StringUndoRedo21);
                                         }
                                     }
@@ -224,6 +225,7 @@ namespace WindowsFormsApplication1
                             // Re-sorts because the event list is ordered by minute.
                             customDailyScheduler1.SortEvent();
                             customDailyScheduler1.Refresh();
+                            customDailyScheduler1.DrawMyMusicEventProperties(customDailyScheduler1.SelectedEvent);
                             Click_AddHisto(AppText.StringUndoRedo21);
                             }
                         }

@@ -454,6 +454,7 @@ namespace WindowsFormsApplication1
             // 
             // ToolStripMenuItemViewTypicalDay
             // 
+            this.ToolStripMenuItemViewTypicalDay.Checked = true;
             this.ToolStripMenuItemViewTypicalDay.Name = "ToolStripMenuItemViewTypicalDay";
             this.ToolStripMenuItemViewTypicalDay.Click += new System.EventHandler(this.toolStripButtonDayView_Click);
             // 

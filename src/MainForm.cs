@@ -474,7 +474,7 @@ namespace WindowsFormsApplication1
                     if (typicalDay != null)
                     {
                         //Selection du typicalday dans le customTypicalDayList1 dans le customDailyScheduler
-                        customTypicalDayList1.SelectedTypicalDay = typicalDay;
+                        customTypicalDayList1.SetMyTypicalDay(typicalDay);
                         customDailyScheduler1.SetMyTypicalDay(typicalDay);
                         customTypicalDayList1.Refresh();
                         customDailyScheduler1.Refresh();

@@ -159,7 +159,20 @@ namespace WindowsFormsApplication1
             // Selecting the whole text lets typed digits replace the old value instead of being
             // added to it.
             if (sender is NumericUpDown)
-                ((NumericUpDown)sender).Select(0, ((NumericUpDown)sender).Text.Length);
+                SelectTextToType((NumericUpDown)sender);
+        }
+
+        //! Selecting the whole text of a NumericUpDown box, for AddEventBox too
+        internal static void SelectTextToType(NumericUpDown aBox)
+        {
+            // Mono leaves the box's "changing text" flag raised when it writes a text equal to the
+            // one shown; the first typed key is then taken for the box's own change and Value
+            // keeps the old number. Emptying the inner text box, then having the box write its
+            // number again, makes two real text changes that lower the flag.
+            foreach (Control aText in aBox.Controls)
+                if (aText is TextBox) aText.Text = "";
+            aBox.DecimalPlaces = aBox.DecimalPlaces;
+            aBox.Select(0, aBox.Text.Length);
         }
 
         //! Wrapping every NumericUpDown value around at its limits

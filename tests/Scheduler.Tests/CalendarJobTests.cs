@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
@@ -61,6 +62,12 @@ namespace Scheduler.Tests
         [Fact]
         public void ViewMenuAndTabsSwitchTheTabAndItsTools()
         {
+            // The window starts on the typical-day tab, and the View menu says so.
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Get<ToolStripMenuItem>("ToolStripMenuItemViewTypicalDay").Checked);
+                Assert.False(w.Get<ToolStripMenuItem>("ToolStripMenuItemViewCalendar").Checked);
+            }
             using (var w = Start())
             {
                 w.Select(w.Day("A"));
@@ -192,6 +199,7 @@ namespace Scheduler.Tests
             using (var w = Start())
             {
                 w.Day("A").ListOfDates.Add(D(4, 1));
+                w.Day("A").Comments = "Shop open";
                 w.Select(w.Day("B"));
                 MainWindow.Raise(DayLabel(w, D(4, 2)), "OnDoubleClick", EventArgs.Empty);
                 Assert.Same(w.Day("B"), w.DayList.SelectedTypicalDay);
@@ -200,6 +208,7 @@ namespace Scheduler.Tests
                 MainWindow.Raise(DayLabel(w, D(4, 1)), "OnDoubleClick", EventArgs.Empty);
                 Assert.Same(w.Day("A"), w.DayList.SelectedTypicalDay);
                 Assert.Same(w.Day("A"), w.DayView.MyTypicalDay);
+                Assert.Equal("Shop open", ((Label)typeof(CustomTypicalDayList).GetField("labelCommentsList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.DayList)).Text);
                 Assert.Same(w.Get<TabPage>("tabPageEvents"), w.Get<TabControl>("tabControl1").SelectedTab);
             }
         }

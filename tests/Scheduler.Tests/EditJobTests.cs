@@ -80,6 +80,12 @@ namespace Scheduler.Tests
             Assert.Equal(answers.Length, MainWindow.Answer(() => MainWindow.Raise(panel, "OnDragDrop", args), answers).Count);
         }
 
+        // The time the event-properties panel beside the day view shows.
+        static string PanelTime(MainWindow w)
+        {
+            return ((Label)typeof(CustomDailyScheduler).GetField("labelTimeCodeValue", Any).GetValue(w.DayView)).Text;
+        }
+
         static string[] Names(MainWindow w) { return w.Project.ListOfZone[0].ListOfTypicalDays.Select(d => d.Name).ToArray(); }
 
         // ---- one test a job ----
@@ -244,7 +250,7 @@ namespace Scheduler.Tests
                 var seen = MainWindow.Answer(() => MainWindow.Raise(w.DayView.dayView1, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 20, Y(w, 600) + 2, 0)), f =>
                 {
                     offered.Add(MainWindow.Field<NumericUpDown>(f, "numericUpDownHour").Value + ":" + MainWindow.Field<NumericUpDown>(f, "numericUpDownMinute").Value + " " + MainWindow.Field<TextBox>(f, "textBoxComments").Text);
-                    MainWindow.Field<NumericUpDown>(f, "numericUpDownMinute").Value = 15;
+                    MainWindow.Type(MainWindow.Field<NumericUpDown>(f, "numericUpDownMinute"), 15);
                     MainWindow.Field<TextBox>(f, "textBoxComments").Text = "later";
                     MainWindow.Ok(f);
                 });
@@ -286,6 +292,7 @@ namespace Scheduler.Tests
                 ClickEvent(w, 600);
                 Assert.True(w.Shortcut(Keys.Control | Keys.Down));
                 Assert.Equal(601, ev.MinuteOfTheDay);
+                Assert.Equal(ev.GetAsTimeCode().ToShortTimeString(), PanelTime(w));
                 w.Click("eventUpToolStripMenuItem");
                 w.Click("eventUpToolStripMenuItem");
                 Assert.Equal(599, ev.MinuteOfTheDay);
@@ -302,6 +309,7 @@ namespace Scheduler.Tests
                 MyMusicEventClass ev = w.AddEvent(576, "x", 0, 12, 2, 20);
                 Assert.Equal(DragDropEffects.Move, DropEvent(w, 640, DragDropEffects.Move));
                 Assert.Equal(640, ev.MinuteOfTheDay);
+                Assert.Equal(ev.GetAsTimeCode().ToShortTimeString(), PanelTime(w));
                 Assert.Same(ev, Events(w).Single());
                 Assert.Equal(AppText.StringUndoRedo21, LastStep(w));
 
@@ -326,16 +334,16 @@ namespace Scheduler.Tests
             }
         }
 
-        // Answer of the repeat dialog: every hh:mm, until hh:mm, erase or not, OK.
+        // Answer of the repeat dialog: every hh:mm, until hh:mm typed, erase or not, OK.
         static Action<Form> Repeat(int everyH, int everyM, int untilH, int untilM, bool erase)
         {
             return f =>
             {
                 var box = (RepeatEvent)f;
-                box.numericUpDownEveryHH.Value = everyH;
-                box.numericUpDownEveryMM.Value = everyM;
-                box.numericUpDownUntilHH.Value = untilH;
-                box.numericUpDownUntilMM.Value = untilM;
+                MainWindow.Type(box.numericUpDownEveryHH, everyH);
+                MainWindow.Type(box.numericUpDownEveryMM, everyM);
+                MainWindow.Type(box.numericUpDownUntilHH, untilH);
+                MainWindow.Type(box.numericUpDownUntilMM, untilM);
                 box.checkBoxErase.Checked = erase;
                 MainWindow.Ok(f);
             };

@@ -140,6 +140,16 @@ namespace Scheduler.Tests
             return (T)dialog.GetType().GetField(name, Any).GetValue(dialog);
         }
 
+        /// <summary>A number typed into a spin box: the box takes the focus, its text is selected and the keys replace it.</summary>
+        public static void Type(NumericUpDown box, decimal number)
+        {
+            box.Focus();
+            Application.DoEvents();
+            TextBox text = box.Controls.OfType<TextBox>().Single();
+            text.SelectAll();
+            text.SelectedText = number.ToString();
+        }
+
         /// <summary>Answer of the device box: picks the device file and presses OK.</summary>
         public static Action<Form> PickDevice(string file)
         {
@@ -188,15 +198,15 @@ namespace Scheduler.Tests
         }
 
         /// <summary>
-        /// Answer of the event dialog: time, then each command (index in the device's list, value)
+        /// Answer of the event dialog: time typed, then each command (index in the device's list, value)
         /// added with the dialog's Add button, comments, OK.
         /// </summary>
         public static Action<Form> EventAnswer(int minute, string comments, params int[] commandAndValue)
         {
             return f =>
             {
-                Field<NumericUpDown>(f, "numericUpDownHour").Value = minute / 60;
-                Field<NumericUpDown>(f, "numericUpDownMinute").Value = minute % 60;
+                Type(Field<NumericUpDown>(f, "numericUpDownHour"), minute / 60);
+                Type(Field<NumericUpDown>(f, "numericUpDownMinute"), minute % 60);
                 for (int i = 0; i < commandAndValue.Length; i += 2)
                 {
                     Field<ComboBox>(f, "comboBoxCmd").SelectedIndex = commandAndValue[i];

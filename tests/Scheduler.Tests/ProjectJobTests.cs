@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -349,8 +350,21 @@ namespace Scheduler.Tests
                     var items = new[] { "defaultToolStripMenuItem", "englishToolStripMenuItem", "francaisToolStripMenuItem" }
                         .Select(n => w.Get<ToolStripMenuItem>(n)).ToArray();
                     Func<string, string> text = n => w.Get<ToolStripMenuItem>(n).Text;
+                    var titles = (Control)typeof(CustomCmdViewControl).GetField("panelTitle").GetValue(typeof(CustomDailyScheduler).GetField("customCmdViewControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.DayView));
+                    int painted = 0;
+                    titles.Paint += (s, e) => painted++;
 
                     w.Click("francaisToolStripMenuItem");
+                    // The column titles of the command table are painted again, in French, at once.
+                    Assert.NotEqual(0, painted);
+                    // Alt and the letter of each menu that can open (Edit needs a project) open that menu.
+                    var menus = w.Get<MenuStrip>("menuStrip1");
+                    foreach (ToolStripMenuItem menu in menus.Items.Cast<ToolStripMenuItem>().Where(m => m.Enabled))
+                    {
+                        typeof(Control).GetMethod("ProcessMnemonic", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menus, new object[] { menu.Text[menu.Text.IndexOf('&') + 1] });
+                        Assert.True(menu.DropDown.Visible, menu.Text);
+                        menu.HideDropDown();
+                    }
                     Assert.Equal(new[] { false, false, true }, items.Select(i => i.Checked));
                     Assert.Equal(UILanguages.FRENCH, w.Form.UISelectedLanguage);
                     Assert.Equal(French("StringMainMenuFile01"), text("fileToolStripMenuItem"));
