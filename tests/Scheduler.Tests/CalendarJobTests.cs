@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
@@ -208,7 +207,7 @@ namespace Scheduler.Tests
                 MainWindow.Raise(DayLabel(w, D(4, 1)), "OnDoubleClick", EventArgs.Empty);
                 Assert.Same(w.Day("A"), w.DayList.SelectedTypicalDay);
                 Assert.Same(w.Day("A"), w.DayView.MyTypicalDay);
-                Assert.Equal("Shop open", ((Label)typeof(CustomTypicalDayList).GetField("labelCommentsList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.DayList)).Text);
+                Assert.Equal("Shop open", MainWindow.Field<Label>(w.DayList, "labelCommentsList").Text);
                 Assert.Same(w.Get<TabPage>("tabPageEvents"), w.Get<TabControl>("tabControl1").SelectedTab);
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
 using Xunit;
@@ -12,8 +11,6 @@ namespace Scheduler.Tests
     /// <summary>Editing typical days and events through the main window (jobs 13-26, 33, 34).</summary>
     public class EditJobTests
     {
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
         // A TM3 project holding these typical days (added through the Edit menu), the first one shown.
         static MainWindow Start(params string[] days)
         {
@@ -75,7 +72,7 @@ namespace Scheduler.Tests
         {
             Control list = w.DayList.ListZone;
             Cursor.Position = list.PointToScreen(new Point(5, row * (list.Font.Height + 1) + 2));
-            object panel = typeof(CustomTypicalDayList).GetField("panelFullList", Any).GetValue(w.DayList);
+            object panel = MainWindow.Field<Panel>(w.DayList, "panelFullList");
             var args = new DragEventArgs(new DataObject(w.DayList.SelectedTypicalDay), 0, Cursor.Position.X, Cursor.Position.Y, allowed, DragDropEffects.None);
             Assert.Equal(answers.Length, MainWindow.Answer(() => MainWindow.Raise(panel, "OnDragDrop", args), answers).Count);
         }
@@ -83,7 +80,7 @@ namespace Scheduler.Tests
         // The time the event-properties panel beside the day view shows.
         static string PanelTime(MainWindow w)
         {
-            return ((Label)typeof(CustomDailyScheduler).GetField("labelTimeCodeValue", Any).GetValue(w.DayView)).Text;
+            return MainWindow.Field<Label>(w.DayView, "labelTimeCodeValue").Text;
         }
 
         static string[] Names(MainWindow w) { return w.Project.ListOfZone[0].ListOfTypicalDays.Select(d => d.Name).ToArray(); }

@@ -134,10 +134,10 @@ namespace Scheduler.Tests
             return seen;
         }
 
-        /// <summary>A dialog's own field, for an answer to fill.</summary>
-        public static T Field<T>(Form dialog, string name)
+        /// <summary>A dialog's or control's own field, for an answer to fill or a test to read.</summary>
+        public static T Field<T>(Control owner, string name)
         {
-            return (T)dialog.GetType().GetField(name, Any).GetValue(dialog);
+            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
         }
 
         /// <summary>A number typed into a spin box: the box takes the focus, its text is selected and the keys replace it.</summary>

@@ -350,7 +350,7 @@ namespace Scheduler.Tests
                     var items = new[] { "defaultToolStripMenuItem", "englishToolStripMenuItem", "francaisToolStripMenuItem" }
                         .Select(n => w.Get<ToolStripMenuItem>(n)).ToArray();
                     Func<string, string> text = n => w.Get<ToolStripMenuItem>(n).Text;
-                    var titles = (Control)typeof(CustomCmdViewControl).GetField("panelTitle").GetValue(typeof(CustomDailyScheduler).GetField("customCmdViewControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.DayView));
+                    Panel titles = MainWindow.Field<CustomCmdViewControl>(w.DayView, "customCmdViewControl1").panelTitle;
                     int painted = 0;
                     titles.Paint += (s, e) => painted++;
 
