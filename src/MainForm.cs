@@ -476,7 +476,6 @@ namespace WindowsFormsApplication1
                         //Selection du typicalday dans le customTypicalDayList1 dans le customDailyScheduler
                         customTypicalDayList1.SetMyTypicalDay(typicalDay);
                         customDailyScheduler1.SetMyTypicalDay(typicalDay);
-                        customTypicalDayList1.Refresh();
                         customDailyScheduler1.Refresh();
                         
                         //on bascule automatiquement sur les evenements du typical day.
