@@ -91,10 +91,6 @@ namespace WindowsFormsApplication1
                     LinkedMyMusicEvent.AddCmd(aCS);
                 }
             }
-            else
-            {
-                this.Close();
-            }
 
             customCmdViewControl1.SetSelectedMyMusicEvent(LinkedMyMusicEvent);
             customCmdViewControl1.ListZone.MouseDown += new MouseEventHandler(ListOfCommand_MouseDown);

@@ -96,17 +96,17 @@ namespace WindowsFormsApplication1
         public Color LigneColorA
         {
             get { return RowABrush.Color; }
-            set { RowABrush = new SolidBrush(value); }
+            set { RowABrush.Dispose(); RowABrush = new SolidBrush(value); }
         }
         public Color LigneColorB
         {
             get { return RowBBrush.Color; }
-            set { RowBBrush = new SolidBrush(value); }
+            set { RowBBrush.Dispose(); RowBBrush = new SolidBrush(value); }
         }
         public Color LigneColorSelected
         {
             get { return RowSelectedBrush.Color; }
-            set { RowSelectedBrush = new SolidBrush(value); }
+            set { RowSelectedBrush.Dispose(); RowSelectedBrush = new SolidBrush(value); }
         }
 
         public bool ShowTitlePanel
@@ -132,7 +132,7 @@ namespace WindowsFormsApplication1
         public Color SelectedColorText
         {
             get { return ListSelectedTextColorBrush.Color; }
-            set { ListSelectedTextColorBrush = new SolidBrush(value); }
+            set { ListSelectedTextColorBrush.Dispose(); ListSelectedTextColorBrush = new SolidBrush(value); }
         }
 
         private void ListZone_Paint(object sender, PaintEventArgs e)
@@ -259,6 +259,7 @@ namespace WindowsFormsApplication1
 
         private void CustomCmdViewControl_ForeColorChanged(object sender, EventArgs e)
         {
+            ListTextColorBrush.Dispose();
             ListTextColorBrush = new SolidBrush(this.ForeColor);
         }
 

@@ -225,9 +225,9 @@ namespace WindowsFormsApplication1
             int A1 = aColor.R + aColor.G + aColor.B;
             A1 = A1 / 3;
 
-            // Colours whose channel average is below 250 get white text. Only near-white colours
+            // Colours whose channel average is below mid-range get white text, the lighter ones
             // get black.
-            if (A1 < 250) return Color.White;
+            if (A1 < 128) return Color.White;
             else return Color.Black;
         }
 

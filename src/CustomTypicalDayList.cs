@@ -289,8 +289,8 @@ namespace WindowsFormsApplication1
                 foreach (TypicalDayClass D in ListOfTypicalDays) // On balaye chaque D=T
                 {
                     // Each template's colour swatch is a square of SelectHeight pixels at the left
-                    // edge. A new brush is created on every paint of every row.
-                    g.FillRectangle(new SolidBrush(D.BackGroundColor), 1, MyY, SelectHeight, SelectHeight);
+                    // edge, painted with a brush made and released for that row.
+                    using (SolidBrush aSwatchBrush = new SolidBrush(D.BackGroundColor)) g.FillRectangle(aSwatchBrush, 1, MyY, SelectHeight, SelectHeight);
                     if (D == SelectedTypicalDay)    // On colorie differement celle selectionnée
                     {
                         // The highlight starts two pixels past the swatch and spans the control

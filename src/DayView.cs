@@ -476,6 +476,9 @@ namespace WindowsFormsApplication1
                         aGraph.DrawPath(aPenGeneric, GenericGraphPath);   
                         aGraph.DrawString(aString, Font, aForeColorMyMusicEvent, (Single)(aOffsetLeft + Font.Height / 2), (Int32)aPosY - aTopOffset);
                     }
+                    aBackColorMyMusicEvent.Dispose();
+                    aForeColorMyMusicEvent.Dispose();
+                    aPenGeneric.Dispose();
                 }
 
 

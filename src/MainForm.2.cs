@@ -410,8 +410,8 @@ namespace WindowsFormsApplication1
                         ZoneOffset = ZoneOffset + 256;
                     }
 
-                    // Offset for next zone
-                    ZoneOffset = ZoneOffset + (Zone_DataSize) + (uint)(zone.ListOfTypicalDays.Count * 256);
+                    // Offset for next zone: the calendar block and the typical-day records are
+                    // already counted above, so only this zone's events remain to be passed.
                     foreach (TypicalDayClass TypicalDayI in zone.ListOfTypicalDays)
                     {
                         ZoneOffset = ZoneOffset + (uint)(TypicalDayI.Events.Count * 256);

@@ -478,6 +478,7 @@ namespace WindowsFormsApplication1
                                 {
                                 outputFile.WriteLine(inputFile.ReadLine());
                                 }
+                            inputFile.Close();
                             }
                         try
                             {

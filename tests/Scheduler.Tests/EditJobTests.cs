@@ -166,6 +166,15 @@ namespace Scheduler.Tests
                 Assert.True(w.Shortcut(Keys.Control | Keys.Shift | Keys.Up));
                 Assert.Equal(new[] { "A", "C", "B" }, Names(w));
                 Assert.Equal(4, w.UndoList.Count(h => h.Name == AppText.StringUndoRedo23));
+
+                // A list longer than its panel, scrolled to the end: the drop lands on the row under the cursor.
+                for (int i = 3; i < 40; i++) w.AddDay("D" + i);
+                w.Select(w.Day("A"));
+                var panel = MainWindow.Field<Panel>(w.DayList, "panelFullList");
+                panel.AutoScrollPosition = new Point(0, w.DayList.ListZone.Height);
+                Assert.True(w.DayList.ListZone.Top < 0);
+                DropDay(w, 38, DragDropEffects.Copy | DragDropEffects.Move | DragDropEffects.Link | DragDropEffects.Scroll);
+                Assert.Equal("A", Names(w)[38]);
             }
         }
 

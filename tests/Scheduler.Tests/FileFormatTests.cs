@@ -79,10 +79,10 @@ namespace Scheduler.Tests
         }
 
         /// <summary>What a file keeps of a project: days (name, colour, comments, dates) and their events.</summary>
-        static string Describe(ClassProject p, bool tm3)
+        static string Describe(ClassProject p, bool tm3, int zone = 0)
         {
             var s = new StringBuilder();
-            foreach (TypicalDayClass d in p.ListOfZone.Single().ListOfTypicalDays)
+            foreach (TypicalDayClass d in p.ListOfZone[zone].ListOfTypicalDays)
             {
                 s.AppendFormat("{0}|{1:X6}|{2}|{3}\n", d.Name, d.BackGroundColor.ToArgb() & 0xFFFFFF, d.Comments,
                     string.Join(" ", d.ListOfDates.OrderBy(x => x).Select(x => x.ToString("yyyy-MM-dd"))));
@@ -120,6 +120,8 @@ namespace Scheduler.Tests
                 ProjectJobTests.Place(w, sunday, D(2024, 3, 10), D(2099, 12, 31));
                 ProjectJobTests.Place(w, holiday, D(2024, 12, 25));
                 before = Describe(w.Project, true);
+                // A second zone, as a file read back may hold: its data follows the first zone's.
+                w.Project.ListOfZone.Add(new ClassZone { Name = "Hall", ListOfTypicalDays = new List<TypicalDayClass> { sunday } });
                 ProjectJobTests.SaveAs(w, file);
             }
             Assert.Equal(
@@ -133,6 +135,8 @@ namespace Scheduler.Tests
             {
                 Assert.Empty(Open(w, file));
                 Assert.Equal(before, Describe(w.Project, true));
+                Assert.Equal(new[] { "", "Hall" }, w.Project.ListOfZone.Select(z => z.Name));
+                Assert.Equal("Sunday|C86432|Closed|2024-03-10 2099-12-31\n 600|True|4682B4|Mass|4:3:0\n", Describe(w.Project, true, 1));
             }
         }
 
