@@ -78,11 +78,11 @@ namespace Scheduler.Tests
             MainWindow.Answer(() => w.Click("addNewEventToolStripMenuItem"), answer);
         }
 
-        /// <summary>What a file keeps of a project: days (name, colour, comments, dates) and their events.</summary>
-        static string Describe(ClassProject p, bool tm3, int zone = 0)
+        /// <summary>What a file keeps of a zone: days (name, colour, comments, dates) and their events.</summary>
+        static string Describe(ClassZone zone, bool tm3)
         {
             var s = new StringBuilder();
-            foreach (TypicalDayClass d in p.ListOfZone[zone].ListOfTypicalDays)
+            foreach (TypicalDayClass d in zone.ListOfTypicalDays)
             {
                 s.AppendFormat("{0}|{1:X6}|{2}|{3}\n", d.Name, d.BackGroundColor.ToArgb() & 0xFFFFFF, d.Comments,
                     string.Join(" ", d.ListOfDates.OrderBy(x => x).Select(x => x.ToString("yyyy-MM-dd"))));
@@ -119,7 +119,7 @@ namespace Scheduler.Tests
                 ProjectJobTests.Place(w, weekday, D(2000, 1, 1), D(2024, 3, 4));
                 ProjectJobTests.Place(w, sunday, D(2024, 3, 10), D(2099, 12, 31));
                 ProjectJobTests.Place(w, holiday, D(2024, 12, 25));
-                before = Describe(w.Project, true);
+                before = Describe(w.Project.ListOfZone.Single(), true);
                 // A second zone, as a file read back may hold: its data follows the first zone's.
                 w.Project.ListOfZone.Add(new ClassZone { Name = "Hall", ListOfTypicalDays = new List<TypicalDayClass> { sunday } });
                 ProjectJobTests.SaveAs(w, file);
@@ -134,9 +134,9 @@ namespace Scheduler.Tests
             using (var w = new MainWindow())
             {
                 Assert.Empty(Open(w, file));
-                Assert.Equal(before, Describe(w.Project, true));
                 Assert.Equal(new[] { "", "Hall" }, w.Project.ListOfZone.Select(z => z.Name));
-                Assert.Equal("Sunday|C86432|Closed|2024-03-10 2099-12-31\n 600|True|4682B4|Mass|4:3:0\n", Describe(w.Project, true, 1));
+                Assert.Equal(before, Describe(w.Project.ListOfZone[0], true));
+                Assert.Equal("Sunday|C86432|Closed|2024-03-10 2099-12-31\n 600|True|4682B4|Mass|4:3:0\n", Describe(w.Project.ListOfZone[1], true));
             }
         }
 
@@ -159,7 +159,7 @@ namespace Scheduler.Tests
                 ProjectJobTests.Place(w, weekday, D(2000, 1, 1), D(2023, 12, 31));
                 ProjectJobTests.Place(w, sunday, D(2024, 2, 29), D(2099, 12, 31));
                 ProjectJobTests.Place(w, holiday, D(2024, 12, 25));
-                before = Describe(w.Project, false);
+                before = Describe(w.Project.ListOfZone.Single(), false);
                 ProjectJobTests.SaveAs(w, file);
             }
             Assert.Equal(
@@ -173,7 +173,7 @@ namespace Scheduler.Tests
             using (var w = new MainWindow())
             {
                 Assert.Empty(Open(w, file));
-                Assert.Equal(before, Describe(w.Project, false));
+                Assert.Equal(before, Describe(w.Project.ListOfZone.Single(), false));
             }
         }
 
