@@ -546,7 +546,7 @@ namespace WindowsFormsApplication1
                 // The clicked row comes from the Y position divided by the row height. A click
                 // below the last command clears the selection to 0 instead of pointing past the
                 // list.
-                int theNumLine = ((int)(e.Y / customCmdViewControl1.SelectHeight));
+                int theNumLine = e.Y / customCmdViewControl1.SelectHeight;
                 if (theNumLine <= (LinkedMyMusicEvent.GetNumOfCmd() - 1))
                 {
                     customCmdViewControl1.InternalSelectedRow = theNumLine + 1;

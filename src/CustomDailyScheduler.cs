@@ -129,7 +129,7 @@ namespace WindowsFormsApplication1
             // Est requis pour la prise en charge du Concepteur Windows Forms
             InitializeComponent();
             // calculer les éléments pour le dessin 
-            dayView1.ZoomedHeight = (double)this.Font.Height / (double)ZoomCoef;
+            dayView1.ZoomedHeight = (double)this.Font.Height / ZoomCoef;
             // adaptation de la hauteur de la zone des actions
             dayView1.Height = this.Font.Height * MinutesInADay + this.Font.Height;
             // init datas definition
@@ -393,7 +393,7 @@ namespace WindowsFormsApplication1
                 ret.Prioritary = true;  // by default a new event is prior
                 ret.BackGroundColor = GenericEventColor;    // the new Event uses the generic Color
                 ret.Comments = EmptyString;
-                ret.Option = (byte)255; // by default all the day
+                ret.Option = 255; // by default all the day
 
                 // if fromEvent is define then we fill the ret event with the data from this event
                 if (fromEvent != null)
@@ -838,7 +838,7 @@ namespace WindowsFormsApplication1
                 {
                     MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].BackGroundColor = GenericEventColor;    // the new Event uses the generic Color
                     MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].Comments = EmptyString;
-                    MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].Option = (byte)255; // by default all the day
+                    MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].Option = 255; // by default all the day
                     // Copies made without a template are not prior, while EditANewEvent defaults
                     // new events to prior.
                     MyTypicalDay.Events[MyTypicalDay.Events.Count - 1].Prioritary = false;  // by default a new event is not prior

@@ -468,13 +468,13 @@ namespace WindowsFormsApplication1
                         aGraph.DrawPath(LocalPenOutLine, GenericGraphPath);
                         // The selected label starts half a font height from the left, inside the
                         // pointed left end of the shape.
-                        aGraph.DrawString(aString, Font, aForeColorMyMusicEvent, (Single)(Font.Height / 2), (Int32)aPosY - aTopOffset);
+                        aGraph.DrawString(aString, Font, aForeColorMyMusicEvent, Font.Height / 2, (Int32)aPosY - aTopOffset);
                     }
                     else
                     {
                         aGraph.FillPath(aBackColorMyMusicEvent, GenericGraphPath);                        
                         aGraph.DrawPath(aPenGeneric, GenericGraphPath);   
-                        aGraph.DrawString(aString, Font, aForeColorMyMusicEvent, (Single)(aOffsetLeft + Font.Height / 2), (Int32)aPosY - aTopOffset);
+                        aGraph.DrawString(aString, Font, aForeColorMyMusicEvent, aOffsetLeft + Font.Height / 2, (Int32)aPosY - aTopOffset);
                     }
                     aBackColorMyMusicEvent.Dispose();
                     aForeColorMyMusicEvent.Dispose();
@@ -505,7 +505,7 @@ namespace WindowsFormsApplication1
             {
                 char aCharItem = aReadString[aChareIndex];
                 atestedString = aReturnString + aCharItem.ToString() + " ...";
-                if ((aGraph.MeasureString(atestedString, Font).Width > (Single)aLenght) ||
+                if ((aGraph.MeasureString(atestedString, Font).Width > aLenght) ||
                     (aGraph.MeasureString(atestedString, Font).Height > (Single)Font.Height+2))
                 {
                     aReturnString+= " ...";
@@ -527,7 +527,7 @@ namespace WindowsFormsApplication1
             Int32 aCalcG = aColor.G - (aColor.G * aPercent) / 100;
             Int32 aCalcB = aColor.B - (aColor.B * aPercent) / 100;
 
-            return Color.FromArgb(aColor.A, (Int32)((byte)aCalcR),(Int32) ((byte)aCalcG),(Int32) ((byte)aCalcB));
+            return Color.FromArgb(aColor.A, (byte)aCalcR, (byte)aCalcG, (byte)aCalcB);
 
         }
 

@@ -106,8 +106,8 @@ namespace WindowsFormsApplication1
                             int newTimeCode = customDailyScheduler1.dayView1.GetTimeCodeAtMousePos;
                             if (newTimeCode < 0)
                                 newTimeCode = 0;
-                            if (newTimeCode > (24 * 60) - 1)
-                                newTimeCode = (24 * 60) - 1;
+                            if (newTimeCode > MinutesInADay - 1)
+                                newTimeCode = MinutesInADay - 1;
                             MyMusicEventClass tmpEvent = customDailyScheduler1.LookForFirstExistingEventAt(newTimeCode);
                             // A drop only acts when no event already sits at the target minute.
                             if (tmpEvent == null)
@@ -160,8 +160,8 @@ namespace WindowsFormsApplication1
                     int newTimeCode = customDailyScheduler1.dayView1.ReturnTimeCodeAtXPos(customDailyScheduler1.dayView1.PointToClient(new Point(e.X,e.Y)).Y);
                     if (newTimeCode < 0)
                         newTimeCode = 0;
-                    if (newTimeCode > (24 * 60) - 1)
-                        newTimeCode = (24 * 60) - 1;
+                    if (newTimeCode > MinutesInADay - 1)
+                        newTimeCode = MinutesInADay - 1;
                     MyMusicEventClass tmpEvent = customDailyScheduler1.LookForFirstExistingEventAt(newTimeCode);
                     // copy
                     if (e.AllowedEffect == DragDropEffects.Copy)
@@ -212,8 +212,8 @@ namespace WindowsFormsApplication1
                         {
                         if (aTimeCode < 0)
                             aTimeCode = 0;
-                        if (aTimeCode > (24 * 60) - 1)
-                            aTimeCode = (24 * 60) - 1;
+                        if (aTimeCode > MinutesInADay - 1)
+                            aTimeCode = MinutesInADay - 1;
                         MyMusicEventClass tmpEvent = customDailyScheduler1.LookForFirstExistingEventAt(aTimeCode);
                         // move
                         if ((tmpEvent == null) || (tmpEvent == customDailyScheduler1.SelectedEvent))

@@ -345,7 +345,7 @@ namespace WindowsFormsApplication1
                         if (this.customDailyScheduler1.InternalSelectedEvent.MinuteOfTheDay > 0) this.EventUptoolStripButton.Enabled = true; else this.EventUptoolStripButton.Enabled = false;
                         // Events stay within the day's minutes 0 to 1439 (60*24-1): up is off at
                         // minute 0 and down is off at 1439.
-                        if (this.customDailyScheduler1.InternalSelectedEvent.MinuteOfTheDay < (60 * 24 - 1)) this.EventDowntoolStripButton.Enabled = true; else this.EventDowntoolStripButton.Enabled = false; 
+                        if (this.customDailyScheduler1.InternalSelectedEvent.MinuteOfTheDay < MinutesInADay - 1) this.EventDowntoolStripButton.Enabled = true; else this.EventDowntoolStripButton.Enabled = false; 
                     }
                     else
                     {
@@ -568,7 +568,7 @@ namespace WindowsFormsApplication1
                     try
                     {
                         byte[] aContent = File.ReadAllBytes(aFileName);
-                        string aMarker = ReadStringInByteTabAtOffset(ref aIndex, (uint)8, aContent);
+                        string aMarker = ReadStringInByteTabAtOffset(ref aIndex, 8, aContent);
 
                         // The first 8 bytes must contain both the format marker and the "1.00"
                         // version text; a wrong marker and a wrong version give different
@@ -580,7 +580,7 @@ namespace WindowsFormsApplication1
                                 // Only the 128-byte device field right after the 8-byte marker is
                                 // read, so the project's device is replaced and nothing else
                                 // changes.
-                                MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, (uint)(128), aContent);//le device a ecraser
+                                MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);//le device a ecraser
                                 aResult = true;
                             }
                             else
@@ -621,7 +621,7 @@ namespace WindowsFormsApplication1
                     try
                     {
                         byte[] aContent = File.ReadAllBytes(aFileName);
-                        string aMarker = ReadStringInByteTabAtOffset(ref aIndex, (uint)8, aContent);
+                        string aMarker = ReadStringInByteTabAtOffset(ref aIndex, 8, aContent);
 
                         // Unlike the TM3 reader, a wrong marker here returns false with no
                         // message.
@@ -629,7 +629,7 @@ namespace WindowsFormsApplication1
                         {
                             if (aMarker.IndexOf("1.00") != -1)
                             {
-                                MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, (uint)(128), aContent);//le device a ecraser
+                                MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);//le device a ecraser
                                 aResult = true;
                             }
                             else
@@ -669,7 +669,7 @@ namespace WindowsFormsApplication1
 
                         // This format has no marker: the device field is read from the first 128
                         // bytes, so any file of at least 128 bytes is accepted.
-                        MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, (uint)(128), aContent);//le device a ecraser
+                        MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);//le device a ecraser
                         aResult = true;
                     }
                     catch (Exception Ex)
@@ -706,15 +706,15 @@ namespace WindowsFormsApplication1
 
 
                         //*** lecture du header du fichier ***
-                        string aMarker = ReadStringInByteTabAtOffset(ref aIndex, (uint)8, aContent);
+                        string aMarker = ReadStringInByteTabAtOffset(ref aIndex, 8, aContent);
                         if (aMarker.IndexOf(SchedulerFileMarkerTM3) != -1)
                         {
                             if (aMarker.IndexOf("1.00") != -1)
                             {
-                                MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, (uint)(128), aContent);
-                                MyProject.Name = ReadStringInByteTabAtOffset(ref aIndex, (uint)(128), aContent);
-                                MyProject.Author = ReadStringInByteTabAtOffset(ref aIndex, (uint)(128), aContent);
-                                aMarker = ReadStringInByteTabAtOffset(ref aIndex, (uint)(32), aContent);
+                                MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
+                                MyProject.Name = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
+                                MyProject.Author = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
+                                aMarker = ReadStringInByteTabAtOffset(ref aIndex, 32, aContent);
 
                                 int aDay = 0;
                                 int aMonth = 0;
@@ -734,9 +734,9 @@ namespace WindowsFormsApplication1
                                 aSec = Convert.ToInt32(aMarker.Substring(17, 2));
                                 MyProject.ModificationDate = new DateTime(aYear,aMonth,aDay,
                                                                           aHour,aMin,aSec);
-                                MyProject.Client = ReadStringInByteTabAtOffset(ref aIndex, (uint)(128), aContent);
-                                MyProject.Comments = ReadStringInByteTabAtOffset(ref aIndex, (uint)(1024), aContent);
-                                MyProject.SoftVersion = ReadStringInByteTabAtOffset(ref aIndex, (uint)(32), aContent);
+                                MyProject.Client = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
+                                MyProject.Comments = ReadStringInByteTabAtOffset(ref aIndex, 1024, aContent);
+                                MyProject.SoftVersion = ReadStringInByteTabAtOffset(ref aIndex, 32, aContent);
 
 
                                 // Zone count is a single byte, so at most 255 zones can be
@@ -772,8 +772,8 @@ namespace WindowsFormsApplication1
                                     // Colours are stored as three bytes R, G, B; the alpha comes
                                     // from the TM3_Max_TypicalDay constant.
                                     aTempZone.BackGroundColor = Color.FromArgb(TM3_Max_TypicalDay, aRed, aGreen, aBlue);
-                                    aTempZone.Name = ReadStringInByteTabAtOffset(ref aIndex, (uint)(64), aContent);
-                                    aTempZone.Comments = ReadStringInByteTabAtOffset(ref aIndex, (uint)(64 + 121), aContent);
+                                    aTempZone.Name = ReadStringInByteTabAtOffset(ref aIndex, 64, aContent);
+                                    aTempZone.Comments = ReadStringInByteTabAtOffset(ref aIndex, 64 + 121, aContent);
 
           
                                     // The first byte of the zone data block is the count of
@@ -800,8 +800,8 @@ namespace WindowsFormsApplication1
                                         aBlue = aContent[aTDOffset++];
                                         aTempTD.BackGroundColor = Color.FromArgb(TM3_Max_TypicalDay, aRed, aGreen, aBlue);
                                         aTempTD.Option = aContent[aTDOffset++];
-                                        aTempTD.Name = ReadStringInByteTabAtOffset(ref aTDOffset, (uint)(64), aContent);
-                                        aTempTD.Comments = ReadStringInByteTabAtOffset(ref aTDOffset, (uint)(64 + 118), aContent);
+                                        aTempTD.Name = ReadStringInByteTabAtOffset(ref aTDOffset, 64, aContent);
+                                        aTempTD.Comments = ReadStringInByteTabAtOffset(ref aTDOffset, 64 + 118, aContent);
 
                                         for (ushort iEv = 1; iEv <= aEvNumberIndex; iEv++)
                                         {
@@ -835,7 +835,7 @@ namespace WindowsFormsApplication1
                                             aTempEvent.BackGroundColor = Color.FromArgb(TM3_Max_TypicalDay, aRed, aGreen, aBlue);
                                             // The event comment field is a fixed 60+60 = 120
                                             // bytes.
-                                            aTempEvent.Comments = ReadStringInByteTabAtOffset(ref aEVOffset, (uint)(60 + 60), aContent);
+                                            aTempEvent.Comments = ReadStringInByteTabAtOffset(ref aEVOffset, 60 + 60, aContent);
                                         }
                                     }
 

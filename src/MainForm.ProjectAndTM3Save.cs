@@ -189,12 +189,12 @@ namespace WindowsFormsApplication1
                     
                     for (int TypicalDayIndex = 1; TypicalDayIndex <= this.MyProject.ListOfZone[ZoneIndex - 1].ListOfTypicalDays.Count; TypicalDayIndex++)
                     {
-                        AllocationBufferWriteSize = AllocationBufferWriteSize + 256;
+                        AllocationBufferWriteSize = AllocationBufferWriteSize + TypicalDay_DataSize;
                         TypicalDayClass TD = this.MyProject.ListOfZone[ZoneIndex - 1].ListOfTypicalDays[TypicalDayIndex - 1];
                         
                         for (int EventIndex = 1; EventIndex <= TD.Events.Count; EventIndex++)
                         {
-                            AllocationBufferWriteSize = AllocationBufferWriteSize + 256;
+                            AllocationBufferWriteSize = AllocationBufferWriteSize + Event_DataSize;
                         }
                     }
                 }
@@ -285,7 +285,7 @@ namespace WindowsFormsApplication1
                     if (zone.ListOfTypicalDays.Count > 0)
                         WriteCharTab[ZoneOffset] = (byte)zone.ListOfTypicalDays.Count;
                     else
-                        WriteCharTab[ZoneOffset] = (byte)(0);
+                        WriteCharTab[ZoneOffset] = 0;
 
                     // The calendar starts one byte after the count. Each day is one byte, and day
                     // 0 is 1 January 2000.
@@ -321,7 +321,7 @@ namespace WindowsFormsApplication1
 
                     // Now all the decription part is done
 
-                    uint TypicalDayStartOffset = ZoneOffset + (uint)(zone.ListOfTypicalDays.Count * 256);
+                    uint TypicalDayStartOffset = ZoneOffset + (uint)(zone.ListOfTypicalDays.Count * TypicalDay_DataSize);
 
                     foreach (TypicalDayClass TypicalDayI in zone.ListOfTypicalDays)
                     {
@@ -399,22 +399,22 @@ namespace WindowsFormsApplication1
                             // Event comment
                             this.StockStringAtOffest(ref EventOffset, 120, MyEventClassI.Comments, ref WriteCharTab);
 
-                            EventSize = EventSize + 256;
+                            EventSize = EventSize + Event_DataSize;
                             // Moves to the next 256-byte slot measured from the typical day's
                             // first event, not from where the write ended.
                             EventOffset = TypicalDayStartOffset + EventSize;
                         }
 
                         // The next typical day's events begin right after this day's events.
-                        TypicalDayStartOffset = TypicalDayStartOffset + (uint)(TypicalDayI.Events.Count * 256);
-                        ZoneOffset = ZoneOffset + 256;
+                        TypicalDayStartOffset = TypicalDayStartOffset + (uint)(TypicalDayI.Events.Count * Event_DataSize);
+                        ZoneOffset = ZoneOffset + TypicalDay_DataSize;
                     }
 
                     // Offset for next zone: the calendar block and the typical-day records are
                     // already counted above, so only this zone's events remain to be passed.
                     foreach (TypicalDayClass TypicalDayI in zone.ListOfTypicalDays)
                     {
-                        ZoneOffset = ZoneOffset + (uint)(TypicalDayI.Events.Count * 256);
+                        ZoneOffset = ZoneOffset + (uint)(TypicalDayI.Events.Count * Event_DataSize);
                     }
                 }
 

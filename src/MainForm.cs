@@ -517,7 +517,7 @@ namespace WindowsFormsApplication1
                     // touche SUPPR
                     if (e.KeyCode == (Keys.Delete))
                     {
-                        DeleteDate_Click(sender, (EventArgs)e);
+                        DeleteDate_Click(sender, e);
                     }
                 }
             }
@@ -530,7 +530,7 @@ namespace WindowsFormsApplication1
                     // touche SUPPR
                     if (e.KeyCode == (Keys.Delete))
                     {
-                        deleteEventToolStripMenuItem_Click(sender, (EventArgs)e);
+                        deleteEventToolStripMenuItem_Click(sender, e);
                     }
 
                     // touche UP
@@ -556,16 +556,16 @@ namespace WindowsFormsApplication1
                 if (e.KeyCode == (Keys.Add))
                 {
                     // on affiche la zone d'affichage des evenements
-                    toolStripButtonDayView_Click(sender, (EventArgs)null);
-                    customDailyScheduler1.toolStripButtonZoomMore_Click(sender, (EventArgs)null);
+                    toolStripButtonDayView_Click(sender, null);
+                    customDailyScheduler1.toolStripButtonZoomMore_Click(sender, null);
                 }
 
                 // touche moins
                 if (e.KeyCode == (Keys.Subtract))
                 {
                     // on affiche la zone d'affichage des evenements
-                    toolStripButtonDayView_Click(sender, (EventArgs)null);
-                    customDailyScheduler1.toolStripButtonZoomLess_Click(sender, (EventArgs)null);
+                    toolStripButtonDayView_Click(sender, null);
+                    customDailyScheduler1.toolStripButtonZoomLess_Click(sender, null);
                 }
             }
             // evenment commun
