@@ -148,10 +148,10 @@ namespace WindowsFormsApplication1
             SetUILanguage(LocalUISelectedLanguage);
             // ajout event from external
             dayView1.MouseWheel += new System.Windows.Forms.MouseEventHandler(List_MouseWheel);
-            ListPanel.MouseWheel += new System.Windows.Forms.MouseEventHandler(List_MouseWheel2);
+            ListPanel.MouseWheel += new System.Windows.Forms.MouseEventHandler(ListPanel_MouseWheel);
         }
 
-        public void SetLinkListOfAllCmdB(ListOfAllMyMusicPlayerCmdClass aListOfAllCmd)
+        public void SetLinkListOfAllCmd(ListOfAllMyMusicPlayerCmdClass aListOfAllCmd)
         {
             LinkListOfAllCmd = aListOfAllCmd;
             customCmdViewControl1.SetCmdFormat(aListOfAllCmd);
@@ -306,7 +306,7 @@ namespace WindowsFormsApplication1
                 // refresh the Main view
                 dayView1.Refresh();
                 // adjust the  ScrollView
-                if (InternalSelectedEvent != null) ShowCenterEventX(InternalSelectedEvent);
+                if (InternalSelectedEvent != null) ShowCenterEvent(InternalSelectedEvent);
                 else ListPanel.AutoScrollPosition = new Point(0, ((LastScrollVal) * 2) - (ListPanel.Height / 2));
                 GetActualScrollPos();
             }
@@ -335,7 +335,7 @@ namespace WindowsFormsApplication1
                 // refresh the Main view
                 dayView1.Refresh();
                 // adjust the ScrollView
-                if (InternalSelectedEvent != null) ShowCenterEventX(InternalSelectedEvent);
+                if (InternalSelectedEvent != null) ShowCenterEvent(InternalSelectedEvent);
                 else ListPanel.AutoScrollPosition = new Point(0, ((LastScrollVal) / 2) - (ListPanel.Height / 2));
                 GetActualScrollPos();
             }
@@ -502,16 +502,16 @@ namespace WindowsFormsApplication1
                         // draw the complete scheduler day
                         dayView1.Refresh();
                         // Adjust the center position of the ScrollView
-                        ShowCenterEventX(InternalSelectedEvent);
+                        ShowCenterEvent(InternalSelectedEvent);
                     }
                 }
-                else SetLastScrollPosA();
+                else SetLastScrollPos();
             }
             else
             {
                 System.Windows.Forms.MessageBox.Show(AppText.StringDailyList02,
                 AssemblyTitle + " " + AssemblyVersion, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                SetLastScrollPosA();
+                SetLastScrollPos();
             }
         }
 
@@ -542,7 +542,7 @@ namespace WindowsFormsApplication1
                         // draw the complete scheduler day
                         dayView1.Refresh();
                         // Adjust the center position of the ScrollView
-                        ShowCenterEventX(InternalSelectedEvent);
+                        ShowCenterEvent(InternalSelectedEvent);
                     }
                 }
             }
@@ -550,7 +550,7 @@ namespace WindowsFormsApplication1
             {
                 System.Windows.Forms.MessageBox.Show(AppText.StringDailyList02,
                 AssemblyTitle + " " + AssemblyVersion, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                SetLastScrollPosA();
+                SetLastScrollPos();
             }
         }
 
@@ -770,20 +770,20 @@ namespace WindowsFormsApplication1
                         }
                         SortEvent();
                         dayView1.Refresh();
-                        ShowCenterEventX(InternalSelectedEvent);
+                        ShowCenterEvent(InternalSelectedEvent);
                     }
                     else
                     {
                         System.Windows.Forms.MessageBox.Show(AppText.StringDailyList03,
                         AssemblyTitle + " " + AssemblyVersion, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        SetLastScrollPosA();
+                        SetLastScrollPos();
                     }
                 }
-                else SetLastScrollPosA();
+                else SetLastScrollPos();
                 // Disposed after either result. A cancel also restores the remembered scroll.
                 repeatEvent.Dispose();
             }
-            else SetLastScrollPosA();
+            else SetLastScrollPos();
         }
 
         private void AddACopyOfEventToTypicalDay(int aTimeCode, MyMusicEventClass aMyMusicEvent, bool AllowToDeleteExistingEvent)
@@ -898,12 +898,12 @@ namespace WindowsFormsApplication1
                     dayView1.Refresh();
                     DrawMyMusicEventProperties(InternalSelectedEvent);
                     SendOnstateOfInterfaceChange();
-                    ShowCenterEventX(InternalSelectedEvent);
+                    ShowCenterEvent(InternalSelectedEvent);
                 }
             }
         }
 
-        public void ShowCenterEventX(MyMusicEventClass aEvent)
+        public void ShowCenterEvent(MyMusicEventClass aEvent)
         {
             if (aEvent != null)
             {
@@ -921,7 +921,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        public void List_MouseWheel2(object sender, MouseEventArgs e)
+        public void ListPanel_MouseWheel(object sender, MouseEventArgs e)
         {
         }
 
@@ -948,7 +948,7 @@ namespace WindowsFormsApplication1
             // because gaining focus can move the panel.
             if (IsLeaved)
             {
-                SetLastScrollPosA();
+                SetLastScrollPos();
                 IsLeaved = false;
             }
             MyMusicEventClass aEvDown = null;
@@ -985,7 +985,7 @@ namespace WindowsFormsApplication1
             GetActualScrollPos();
         }
 
-        public void SetLastScrollPosA()
+        public void SetLastScrollPos()
         {
             // AutoScrollPosition reads back negative offsets but must be set with positive ones,
             // hence 0 - VerticalScrollValue.
@@ -996,7 +996,7 @@ namespace WindowsFormsApplication1
         private void GetActualScrollPos()
         {
             // The stored value is the negative Y read back from AutoScrollPosition, which
-            // SetLastScrollPosA relies on.
+            // SetLastScrollPos relies on.
             VerticalScrollValue = ListPanel.AutoScrollPosition.Y;
         }
 
@@ -1034,9 +1034,9 @@ namespace WindowsFormsApplication1
             if (ret >= 0 && ret < MinutesInADay)
             {
                 // Splits the minute into hours and minutes. Example: 754 gives 12:34.
-                int ModVal = ret / 60;
-                int DivVal = ret - ModVal * 60;
-                labelCursorTimeCode.Text = string.Format("{0:D2}:{1:D2}", ModVal, DivVal);
+                int aHours = ret / 60;
+                int aMinutes = ret - aHours * 60;
+                labelCursorTimeCode.Text = string.Format("{0:D2}:{1:D2}", aHours, aMinutes);
             }
             else
             {
@@ -1055,7 +1055,7 @@ namespace WindowsFormsApplication1
             if (!dayView1.Focused)
             {
                 dayView1.Select();
-                SetLastScrollPosA();
+                SetLastScrollPos();
             }
         }
     }

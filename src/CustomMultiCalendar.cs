@@ -236,7 +236,7 @@ namespace WindowsFormsApplication1
             SendOnstateOfInterfaceChange();
         }
 
-        public void DeleteAllDatesOfTypicalDayX(TypicalDayClass aTypicalDay)
+        public void DeleteAllDatesOfTypicalDay(TypicalDayClass aTypicalDay)
         {
             aTypicalDay.ListOfDates.Clear();
         }

@@ -405,40 +405,40 @@ namespace WindowsFormsApplication1
         {
             if (ListOfTypicalDays != null) // nouveau jour type ? CreateNewEvent.
             {
-                EditTypicalDayBox test = new EditTypicalDayBox();
+                EditTypicalDayBox aTypicalDayBox = new EditTypicalDayBox();
                 if ((WhoTypicalDay == null) && (FromTypicalDay == null)) // valeurs par défaut.
                 {
-                    test.Text = AppText.StringEditTypicalDayBox01; // Mode création de jour type.
-                    test.textBoxName.Text = AppText.StringEditTypicalDayBox03; // label de sympa!
-                    test.textBoxComments.Text = "";
-                    test.buttonCouleur.BackColor = DefaultNewTypicalDay;
+                    aTypicalDayBox.Text = AppText.StringEditTypicalDayBox01; // Mode création de jour type.
+                    aTypicalDayBox.textBoxName.Text = AppText.StringEditTypicalDayBox03; // label de sympa!
+                    aTypicalDayBox.textBoxComments.Text = "";
+                    aTypicalDayBox.buttonCouleur.BackColor = DefaultNewTypicalDay;
                 }// on édite un jour type existant on met en place les variables existante.
                 if (WhoTypicalDay != null)
                 {
-                    test.Text = AppText.StringEditTypicalDayBox02; // Mode édition de jour type.
-                    test.textBoxName.Text = WhoTypicalDay.Name;
-                    test.textBoxComments.Text = WhoTypicalDay.Comments;
-                    test.buttonCouleur.BackColor = WhoTypicalDay.BackGroundColor;
+                    aTypicalDayBox.Text = AppText.StringEditTypicalDayBox02; // Mode édition de jour type.
+                    aTypicalDayBox.textBoxName.Text = WhoTypicalDay.Name;
+                    aTypicalDayBox.textBoxComments.Text = WhoTypicalDay.Comments;
+                    aTypicalDayBox.buttonCouleur.BackColor = WhoTypicalDay.BackGroundColor;
                 }
                 // This check runs after the other two. If both Who and From are passed, the
                 // duplicate values win over the edit values.
                 if (FromTypicalDay != null)
                 { // if and or test above.
-                    test.Text = AppText.StringEditTypicalDayBox01;
-                    test.textBoxName.Text = AppText.StringEditTypicalDayBox06 + FromTypicalDay.Name;
-                    test.textBoxComments.Text = FromTypicalDay.Comments;
-                    test.buttonCouleur.BackColor = FromTypicalDay.BackGroundColor;
+                    aTypicalDayBox.Text = AppText.StringEditTypicalDayBox01;
+                    aTypicalDayBox.textBoxName.Text = AppText.StringEditTypicalDayBox06 + FromTypicalDay.Name;
+                    aTypicalDayBox.textBoxComments.Text = FromTypicalDay.Comments;
+                    aTypicalDayBox.buttonCouleur.BackColor = FromTypicalDay.BackGroundColor;
                 }
 
 
 
                 // limitation par rapport à la lib. gerée par le moteur.
-                AffectInterfaceRegardingDeviceLib(test);
+                AffectInterfaceRegardingDeviceLib(aTypicalDayBox);
 
-                if (test.ShowDialog(this) == DialogResult.OK) // Option validée on prétraite le tt pour voir si pas de conflit, pas de zero etc.
+                if (aTypicalDayBox.ShowDialog(this) == DialogResult.OK) // Option validée on prétraite le tt pour voir si pas de conflit, pas de zero etc.
                 {
                     // on supprimer les espaces inutile pour le controle topologique ci dessous.
-                    String TestName = test.textBoxName.Text.Trim();
+                    String TestName = aTypicalDayBox.textBoxName.Text.Trim();
 
                     // Names must be unique across the whole list, ignoring the template being
                     // edited. The comparison is made after Trim and is case-sensitive.
@@ -469,8 +469,8 @@ namespace WindowsFormsApplication1
                             }
 
                             NewD.Name = TestName;
-                            NewD.BackGroundColor = test.buttonCouleur.BackColor;
-                            NewD.Comments = test.textBoxComments.Text;
+                            NewD.BackGroundColor = aTypicalDayBox.buttonCouleur.BackColor;
+                            NewD.Comments = aTypicalDayBox.textBoxComments.Text;
 
                             if (FromTypicalDay != null)
                             {
@@ -524,7 +524,7 @@ namespace WindowsFormsApplication1
                 }
                 // The dialog is disposed and listeners are notified on every exit path, including
                 // Cancel and a rejected name.
-                test.Dispose();
+                aTypicalDayBox.Dispose();
                 SendOnstateOfInterfaceChange();
                 if (MyCustomMultiCalendar != null)
                     MyCustomMultiCalendar.ActualizeColoredDate();
@@ -586,7 +586,7 @@ namespace WindowsFormsApplication1
                 SelectedTypicalDay.Events.Clear();
                 if (MyCustomMultiCalendar != null)
                 {
-                    MyCustomMultiCalendar.DeleteAllDatesOfTypicalDayX(SelectedTypicalDay);
+                    MyCustomMultiCalendar.DeleteAllDatesOfTypicalDay(SelectedTypicalDay);
                 }
 
                 // Suppression pure et simple.

@@ -136,10 +136,9 @@ namespace WindowsFormsApplication1
         /// </summary>
         /// <param name="aPosition">aPostion is the mouse position on the Control</param>
         /// <returns></returns>
-        public Int32 ReturnTimeCodeAtXPos(Int32 aPosition)
+        public Int32 ReturnTimeCodeAtYPos(Int32 aPosition)
         {
-            // Despite its name, this takes a vertical pixel position and truncates it to a minute
-            // index in the same way.
+            // Takes a vertical pixel position and truncates it to a minute index in the same way.
             Int32 aIndex = (Int32)(aPosition / ZoomedHeight);
             return aIndex;
         }

@@ -110,16 +110,16 @@ namespace WindowsFormsApplication1
             //if XML document exist and if it hava command at least
             if (aDataTable != null)
             {
-                DataTable aFileHeaderTable = aDataTable[XMLDictionary_DeviceHeader];
+                DataTable aDeviceHeaderTable = aDataTable[XMLDictionary_DeviceHeader];
 
-                if (aFileHeaderTable != null)
+                if (aDeviceHeaderTable != null)
                 {
 
                     //table
-                    foreach (DataRow aItemRow in aFileHeaderTable.Rows)
+                    foreach (DataRow aItemRow in aDeviceHeaderTable.Rows)
                     {
                         //Command dubleTable info
-                        foreach (DataColumn aitemCol in aFileHeaderTable.Columns)
+                        foreach (DataColumn aitemCol in aDeviceHeaderTable.Columns)
                         {
                             if (aitemCol.ColumnName == XMLDictionary_Product) if (aItemRow[aitemCol] != DBNull.Value) aProduct = Convert.ToString(aItemRow[aitemCol]);
                             if (aitemCol.ColumnName == XMLDictionary_Version) if (aItemRow[aitemCol] != DBNull.Value) aVersion = Convert.ToString(aItemRow[aitemCol]);
@@ -151,15 +151,15 @@ namespace WindowsFormsApplication1
             //if XML document exist and if it hava command at least
             if (aDataTable != null)
             {
-                DataTable aFileHeaderTable = aDataTable[XMLDictionary_TypicalDay];
-                if (aFileHeaderTable != null)
+                DataTable aTypicalDayTable = aDataTable[XMLDictionary_TypicalDay];
+                if (aTypicalDayTable != null)
                 {
                     
                     //table
-                    foreach (DataRow aItemRow in aFileHeaderTable.Rows)
+                    foreach (DataRow aItemRow in aTypicalDayTable.Rows)
                     {
                         //Command dubleTable info
-                        foreach (DataColumn aitemCol in aFileHeaderTable.Columns)
+                        foreach (DataColumn aitemCol in aTypicalDayTable.Columns)
                         {
                             // Convert.ToByte throws on values above 255 or on non-numeric text,
                             // and that aborts the whole load.
@@ -179,15 +179,15 @@ namespace WindowsFormsApplication1
             if (aDataTable != null)
             {
                 
-                DataTable aFileHeaderTable = aDataTable[XMLDictionary_Event];
-                if (aFileHeaderTable != null)
+                DataTable aEventTable = aDataTable[XMLDictionary_Event];
+                if (aEventTable != null)
                 {
                     
                     //table
-                    foreach (DataRow aItemRow in aFileHeaderTable.Rows)
+                    foreach (DataRow aItemRow in aEventTable.Rows)
                     {
                         //Command dubleTable info
-                        foreach (DataColumn aitemCol in aFileHeaderTable.Columns)
+                        foreach (DataColumn aitemCol in aEventTable.Columns)
                         {
                             if (aitemCol.ColumnName == XMLDictionary_Priority) if (aItemRow[aitemCol] != DBNull.Value) aCompletListOfCmd.EventPriority = Convert.ToBoolean(aItemRow[aitemCol]);
                             if (aitemCol.ColumnName == XMLDictionary_CommandMax) if (aItemRow[aitemCol] != DBNull.Value) aCompletListOfCmd.EventCommandMax = Convert.ToUInt32(aItemRow[aitemCol]);
@@ -423,42 +423,42 @@ namespace WindowsFormsApplication1
             // Walks up every parent relation until it reaches a Command row. If several paths
             // match, the last relation visited wins. If none match, the result is null and the
             // caller skips the row.
-            ExtraCommandClass aIteMMatchingCMD = null;
+            ExtraCommandClass aMatchingCmd = null;
 
             //Recurses each block it have to find the next Value Block
             foreach (DataRelation aItemDataRelation in aDataRow.Table.ParentRelations)
             {
                 //this is the next block parent
-                DataRow aItemValueRow = aDataRow.GetParentRow(aItemDataRelation);
+                DataRow aParentRow = aDataRow.GetParentRow(aItemDataRelation);
 
-                if (aItemValueRow != null)
+                if (aParentRow != null)
                 {
 
-                    if (aItemValueRow.Table.TableName == XMLDictionary_Command)
+                    if (aParentRow.Table.TableName == XMLDictionary_Command)
                     {
 
-                        DataTable aCallTable = aDataTable[XMLDictionary_Command];
-                        if (aCallTable != null)
+                        DataTable aCommandTable = aDataTable[XMLDictionary_Command];
+                        if (aCommandTable != null)
                         {
 
-                            foreach (DataRow aLookForCallTableRow in aCallTable.Rows)
+                            foreach (DataRow aCommandRow in aCommandTable.Rows)
                             {
-                                if (aLookForCallTableRow == aItemValueRow) 
+                                if (aCommandRow == aParentRow) 
                                 {
                                     //if Ok we have to read the entry
-                                    aIteMMatchingCMD = aListOfCmd[aCallTable.Rows.IndexOf(aLookForCallTableRow)];
+                                    aMatchingCmd = aListOfCmd[aCommandTable.Rows.IndexOf(aCommandRow)];
                                 }
                             }
                         }
                     }
                     else
                     {
-                        aIteMMatchingCMD = RecursLookForCommandParent(aDataTable, aItemValueRow, aListOfCmd);
+                        aMatchingCmd = RecursLookForCommandParent(aDataTable, aParentRow, aListOfCmd);
                     }
                 }
             }
 
-            return aIteMMatchingCMD;
+            return aMatchingCmd;
 
         }
 
@@ -477,18 +477,18 @@ namespace WindowsFormsApplication1
             foreach (DataRelation aItemDataRelation in aDataRow.Table.ParentRelations)
             {
                 //this is the next block parent
-                DataRow aItemValueRow = aDataRow.GetParentRow(aItemDataRelation);
+                DataRow aParentRow = aDataRow.GetParentRow(aItemDataRelation);
 
-                if (aItemValueRow != null)
+                if (aParentRow != null)
                 {
 
-                    if (aItemValueRow.Table.TableName == aGreatParentName)
+                    if (aParentRow.Table.TableName == aGreatParentName)
                     {                        
                         aIsGreatParent = true;
                     }
                     else
                     {
-                        aIsGreatParent = RecursLookForGreatParentType(aItemValueRow, aGreatParentName);
+                        aIsGreatParent = RecursLookForGreatParentType(aParentRow, aGreatParentName);
                         
                     }
                 }

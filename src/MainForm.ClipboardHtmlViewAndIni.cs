@@ -157,7 +157,7 @@ namespace WindowsFormsApplication1
                     // it.
                     e.Effect = DragDropEffects.None;
                     // Récupère la position du pointeur
-                    int newTimeCode = customDailyScheduler1.dayView1.ReturnTimeCodeAtXPos(customDailyScheduler1.dayView1.PointToClient(new Point(e.X,e.Y)).Y);
+                    int newTimeCode = customDailyScheduler1.dayView1.ReturnTimeCodeAtYPos(customDailyScheduler1.dayView1.PointToClient(new Point(e.X,e.Y)).Y);
                     if (newTimeCode < 0)
                         newTimeCode = 0;
                     if (newTimeCode > MinutesInADay - 1)
@@ -268,11 +268,11 @@ namespace WindowsFormsApplication1
                     {
                     // The style sheet is copied next to the temp HTML only if it exists beside the
                     // executable. An existing copy is overwritten.
-                    string CSSTempPath = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), CSSTempFileName);
+                    string CSSModelPathAndName = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), CSSTempFileName);
                     string CSSTempPathAndName = Path.Combine(Path.GetTempPath(), CSSTempFileName);
-                    if (File.Exists(CSSTempPath))
+                    if (File.Exists(CSSModelPathAndName))
                         {
-                        File.Copy(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), CSSTempFileName), CSSTempPathAndName, true);
+                        File.Copy(CSSModelPathAndName, CSSTempPathAndName, true);
                         }
                     // Fixed name in the temp folder, so each summary overwrites the previous one.
                     string HTMLTempPathAndName = Path.Combine(Path.GetTempPath(), HTMLTempFileName);

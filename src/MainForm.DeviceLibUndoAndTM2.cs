@@ -434,14 +434,14 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Delete all histo after this one on UndoRedoList
         /// </summary>
-        private void DeleteHisto(ClassHisto SourceProject)
+        private void DeleteHisto(ClassHisto SourceHisto)
         {
             // If there is some project 
-            if (SourceProject != null)
+            if (SourceHisto != null)
             {
                 // If we are not at the top - remove all project begin with the current step
                 // we cannot UNDO all furthers steps = we reset them
-                UndoRedoList.RemoveRange(UndoRedoList.IndexOf(SourceProject) + 1, UndoRedoList.Count - (UndoRedoList.IndexOf(SourceProject) + 1));
+                UndoRedoList.RemoveRange(UndoRedoList.IndexOf(SourceHisto) + 1, UndoRedoList.Count - (UndoRedoList.IndexOf(SourceHisto) + 1));
             }
         }
         /// <summary>
@@ -456,7 +456,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Update interface regarding UndoRedoIndex position in the list of undo/redo list
         /// </summary>
-        private void UndoRedoStepX(ClassHisto SourceHisto)
+        private void UndoRedoStep(ClassHisto SourceHisto)
         {
             //If the step is inside out undo/redo list
             if (UndoRedoList.IndexOf(SourceHisto) >= 0)
@@ -540,7 +540,7 @@ namespace WindowsFormsApplication1
             if (UndoRedoList.IndexOf(UndoRedoIndex) > 0)
             {
                 UndoRedoIndex = UndoRedoList[UndoRedoList.IndexOf(UndoRedoIndex) - 1];
-                UndoRedoStepX(UndoRedoIndex);
+                UndoRedoStep(UndoRedoIndex);
                 AffectStateOfInterface();
                 this.customDailyScheduler1.DrawMyMusicEventProperties(this.customDailyScheduler1.SelectedEvent); 
             }
@@ -552,7 +552,7 @@ namespace WindowsFormsApplication1
             if (UndoRedoList.IndexOf(UndoRedoIndex) < (UndoRedoList.Count - 1))
             {
                 UndoRedoIndex = UndoRedoList[UndoRedoList.IndexOf(UndoRedoIndex) + 1];
-                UndoRedoStepX(UndoRedoIndex);
+                UndoRedoStep(UndoRedoIndex);
                 AffectStateOfInterface();
                 this.customDailyScheduler1.DrawMyMusicEventProperties(this.customDailyScheduler1.SelectedEvent); 
             }
@@ -664,7 +664,7 @@ namespace WindowsFormsApplication1
                 }
 
                 // HeaderFileProject/First Zoom
-                ClassZone aLocalZoom = this.MyProject.ListOfZone[0];
+                ClassZone aLocalZone = this.MyProject.ListOfZone[0];
                 // Counter
                 uint aCptBytes = 0;
                 // Default scheduler file
@@ -696,11 +696,11 @@ namespace WindowsFormsApplication1
                 // Soft Version
                 this.StockStringAtOffest(ref aCptBytes, 32, this.MyProject.SoftVersion, ref aArrayToWrite);
                 // Stock Nb of Typical Day used inside the file to compute frame size
-                this.StockInvertUShortAtOffest(ref aCptBytes, (ushort)aLocalZoom.ListOfTypicalDays.Count, ref aArrayToWrite);
+                this.StockInvertUShortAtOffest(ref aCptBytes, (ushort)aLocalZone.ListOfTypicalDays.Count, ref aArrayToWrite);
                 // Counter Used
                 ushort aCpt = 0;
                 // Compute number of events
-                foreach (TypicalDayClass aTypicalDay in aLocalZoom.ListOfTypicalDays)
+                foreach (TypicalDayClass aTypicalDay in aLocalZone.ListOfTypicalDays)
                 {
                     foreach (MyMusicEventClass aMyMusicEvent in aTypicalDay.Events)
                         aCpt++;
@@ -709,7 +709,7 @@ namespace WindowsFormsApplication1
                 this.StockInvertUShortAtOffest(ref aCptBytes, aCpt, ref aArrayToWrite);
 
                 // Typical Day In used 2 bytes per date #  index
-                foreach (TypicalDayClass aTypicalDay in aLocalZoom.ListOfTypicalDays)
+                foreach (TypicalDayClass aTypicalDay in aLocalZone.ListOfTypicalDays)
                 {
                     foreach (DateTime aDateTime2 in aTypicalDay.ListOfDates)
                     {
@@ -723,7 +723,7 @@ namespace WindowsFormsApplication1
                         // nombre d'octets écrit pour les données en-tête event et nom typical day etc
                         aRelativOffset = MainForm.Project_HeaderSize + aRelativOffset * 2;
                         // compute index
-                        int aIndex = aLocalZoom.ListOfTypicalDays.IndexOf(aTypicalDay);
+                        int aIndex = aLocalZone.ListOfTypicalDays.IndexOf(aTypicalDay);
                         // Si pas d'erreur writing d'index (two bytes: any index below the 65535 marker)
                         if (aIndex != -1)
                         {
@@ -734,7 +734,7 @@ namespace WindowsFormsApplication1
                 }
                 // Events 2 bytes per minute of each typical day
                 aCptBytes = 75264;
-                foreach (TypicalDayClass aTypicalDay in aLocalZoom.ListOfTypicalDays)
+                foreach (TypicalDayClass aTypicalDay in aLocalZone.ListOfTypicalDays)
                 {
                     uint aCptBytesFromLocalTypicalDay = aCptBytes;
                     foreach (MyMusicEventClass aMyMusicEvent in aTypicalDay.Events)
@@ -750,7 +750,7 @@ namespace WindowsFormsApplication1
                     aCptBytes += 2 * 48 * 30;
                 }
                 // Typical days extended data, Name + Background color
-                foreach (TypicalDayClass aTypicalDay in aLocalZoom.ListOfTypicalDays)
+                foreach (TypicalDayClass aTypicalDay in aLocalZone.ListOfTypicalDays)
                 {
                     uint aCptBytesFromLocalTypicalDay = aCptBytes;
                     this.StockStringAtOffest(ref aCptBytesFromLocalTypicalDay, 128, aTypicalDay.Name, ref aArrayToWrite);
@@ -764,7 +764,7 @@ namespace WindowsFormsApplication1
                     aCptBytes += (128 + 3 + 61);
                 }
                 // Events extended data, 128 bytes Comments + 2 bytes command index
-                foreach (TypicalDayClass aTypicalDay in aLocalZoom.ListOfTypicalDays)
+                foreach (TypicalDayClass aTypicalDay in aLocalZone.ListOfTypicalDays)
                 {
                     foreach (MyMusicEventClass aMyMusicEvent in aTypicalDay.Events)
                     {
@@ -909,7 +909,7 @@ namespace WindowsFormsApplication1
                             aZone.ListOfTypicalDays.Add(new TypicalDayClass());
                             TypicalDayClass aLocalTypicalDay = aZone.ListOfTypicalDays[this.MyProject.ListOfZone[this.MyProject.ListOfZone.Count - 1].ListOfTypicalDays.Count - 1];
                             // Events 2 bytes per minute of the typical day
-                            for (ushort aCptEvent = 1; aCptEvent <= MainForm.MinutesInADay; aCptEvent++)
+                            for (ushort aCptMinute = 1; aCptMinute <= MainForm.MinutesInADay; aCptMinute++)
                             {
                                 ushort aCommandIndex = this.ReadInvertUShortAtOffest(ref aCptBytes, aByteFromFile);
                                 // If there is an event
@@ -919,7 +919,7 @@ namespace WindowsFormsApplication1
                                     MyMusicEventClass aLocalEvent = aLocalTypicalDay.Events[aLocalTypicalDay.Events.Count - 1];
                                     // Slot N is read into minute N - 1, so the first slot is
                                     // minute 0.
-                                    aLocalEvent.MinuteOfTheDay = aCptEvent - 1; // in scheduler class internal minute as 1 for 00:01
+                                    aLocalEvent.MinuteOfTheDay = aCptMinute - 1; // in scheduler class internal minute as 1 for 00:01
                                     byte aArrayCode = (byte)(aCommandIndex / 4096);
                                     ushort aArrayValue = (ushort)(aCommandIndex - aArrayCode * 4096);
                                     aLocalEvent.GetCommandArray[0].code = aArrayCode;
@@ -934,7 +934,7 @@ namespace WindowsFormsApplication1
                                     aCpt++;
                                     uint aCptBytesFromLocalTypicalDay = 0;
                                     ushort aCommandIndexFromEvents = 0;
-                                    bool aTestFalse = false;
+                                    bool aCommentFound = false;
                                     // TM3 compatible via aCpt - MyMusicEvent must be inserted in an incremental manner
                                     if (aCpt <= aNumOfEvents)
                                     {
@@ -943,10 +943,10 @@ namespace WindowsFormsApplication1
                                         if (aCommandIndexFromEvents == aCommandIndex)
                                         {
                                             aLocalEvent.Comments = this.ReadStringInByteTabAtOffset(ref aCptBytesFromLocalTypicalDay, 128, aByteFromFile);
-                                            aTestFalse = true;
+                                            aCommentFound = true;
                                         }
                                     }
-                                    if (aTestFalse == false)
+                                    if (aCommentFound == false)
                                     {
                                         aCptBytesFromLocalTypicalDay = aCptBytesBeginEventsData;
                                         for (ushort aCptCommands = 1; aCptCommands <= aNumOfEvents; aCptCommands++)
@@ -987,10 +987,10 @@ namespace WindowsFormsApplication1
                         {
                             for (uint aNbDays = 1; aNbDays <= 366; aNbDays++)
                             {
-                                ushort aCommandIndex = this.ReadInvertUShortAtOffest(ref aCptBytes, aByteFromFile);
-                                if ((aCommandIndex != MainForm.TM2_Max_TypicalDay) && (aCommandIndex < aNumOfTypicalDay))
+                                ushort aTypicalDayIndex = this.ReadInvertUShortAtOffest(ref aCptBytes, aByteFromFile);
+                                if ((aTypicalDayIndex != MainForm.TM2_Max_TypicalDay) && (aTypicalDayIndex < aNumOfTypicalDay))
                                 {
-                                    TypicalDayClass aLocalTypicalDayToAffect = aZone.ListOfTypicalDays[aCommandIndex];
+                                    TypicalDayClass aLocalTypicalDayToAffect = aZone.ListOfTypicalDays[aTypicalDayIndex];
                                     DateTime aLocalDate = new DateTime(2000 + (aCptYear - 1), 1, 1);
                                     // Day 366 of a non-leap year rolls over to 1 January of the
                                     // next year; the writer never uses that slot, so it stays at

@@ -743,15 +743,15 @@ namespace WindowsFormsApplication1
                                 // imported.
                                 byte aNbZone = aContent[aIndex++];
 
-                                uint iOffsetOfNextZone = 0;
+                                uint iZoneDataOffset = 0;
                                 uint iTempOffsetOfNextZone = 0;
-                                uint aTDIndex = 0;
+                                uint aCalendarOffset = 0;
 
                                 // The header is read field by field above, but the zone table
                                 // starts at the fixed Project_HeaderSize, not where the last
                                 // header read stopped.
                                 aIndex = Project_HeaderSize;
-                                iOffsetOfNextZone = 4096;//la 1ere adresse d'ecriture est toujours fixe
+                                iZoneDataOffset = 4096;//la 1ere adresse d'ecriture est toujours fixe
 
                                 // use of FreeInternalProjectData() to erase and free the previous project
                                 FreeInternalProjectData(ref MyProject);
@@ -765,7 +765,7 @@ namespace WindowsFormsApplication1
                                     // Each zone record begins with the absolute file offset of its
                                     // own data block; the 4096 set above is always overwritten
                                     // before use.
-                                    iOffsetOfNextZone = ReadUIntAtOffest(ref aIndex, aContent);
+                                    iZoneDataOffset = ReadUIntAtOffest(ref aIndex, aContent);
                                     aRed = aContent[aIndex++];
                                     aGreen = aContent[aIndex++];
                                     aBlue = aContent[aIndex++];
@@ -779,9 +779,9 @@ namespace WindowsFormsApplication1
                                     // The first byte of the zone data block is the count of
                                     // typical days; their records start Zone_DataSize bytes after
                                     // it.
-                                    byte aTDNumber = aContent[iOffsetOfNextZone];
-                                    uint aTDOffset = iOffsetOfNextZone + Zone_DataSize;
-                                    ushort aEvNumberIndex = 0;
+                                    byte aTDNumber = aContent[iZoneDataOffset];
+                                    uint aTDOffset = iZoneDataOffset + Zone_DataSize;
+                                    ushort aEvNumber = 0;
                                     uint aEVOffset = 0;
                                     for (int iTD = 1; iTD <= aTDNumber; iTD++)
                                     {
@@ -793,7 +793,7 @@ namespace WindowsFormsApplication1
                                         // A typical-day record is: event count (2 bytes), absolute
                                         // event offset (4), R, G, B, option (1 each), name (64),
                                         // comments (64+118 = 182) bytes.
-                                        aEvNumberIndex = ReadUShortAtOffest(ref aTDOffset, aContent);
+                                        aEvNumber = ReadUShortAtOffest(ref aTDOffset, aContent);
                                         aEVOffset = ReadUIntAtOffest(ref aTDOffset, aContent);
                                         aRed = aContent[aTDOffset++];
                                         aGreen = aContent[aTDOffset++];
@@ -803,7 +803,7 @@ namespace WindowsFormsApplication1
                                         aTempTD.Name = ReadStringInByteTabAtOffset(ref aTDOffset, 64, aContent);
                                         aTempTD.Comments = ReadStringInByteTabAtOffset(ref aTDOffset, 64 + 118, aContent);
 
-                                        for (ushort iEv = 1; iEv <= aEvNumberIndex; iEv++)
+                                        for (ushort iEv = 1; iEv <= aEvNumber; iEv++)
                                         {
                 
                                             aTempTD.Events.Add(new MyMusicEventClass());
@@ -839,8 +839,8 @@ namespace WindowsFormsApplication1
                                         }
                                     }
 
-                                    aTDIndex = iOffsetOfNextZone;
-                                    iTempOffsetOfNextZone = aTDIndex++;
+                                    aCalendarOffset = iZoneDataOffset;
+                                    iTempOffsetOfNextZone = aCalendarOffset++;
 
                                     byte aTDIndexRef = 0;
                                     // The calendar holds one byte per day from 1 Jan 2000: 36607
@@ -849,7 +849,7 @@ namespace WindowsFormsApplication1
                                     // typical day on that date.
                                     for (int iDate = 1; iDate <= 36607; iDate++)
                                     {
-                                        aTDIndexRef = aContent[aTDIndex];
+                                        aTDIndexRef = aContent[aCalendarOffset];
                                         if ((aTDIndexRef != TM3_Max_TypicalDay) && (aTDIndexRef < aTDNumber))
                                         {
                                             // The stored byte is used as a zero-based index into
@@ -859,9 +859,9 @@ namespace WindowsFormsApplication1
                                             aDate = aDate.Date.AddDays((iDate-1));
                                             aTempTD.ListOfDates.Add(new DateTime(aDate.Year,aDate.Month,aDate.Day));
                                         }
-                                        // This read only advances aTDIndex; the byte itself is
+                                        // This read only advances aCalendarOffset; the byte itself is
                                         // read again at the top of the next pass.
-                                        aTDIndexRef = aContent[aTDIndex++];
+                                        aTDIndexRef = aContent[aCalendarOffset++];
                                     }
 
                                 }

@@ -86,7 +86,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void CreateGlobalProject(string aDeviceDesign)
         {
-            this.MyProject = CreateANewProjectX();
+            this.MyProject = CreateANewProject();
             this.MyProject.SoftVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             this.ProjectFilePath = "";
             // A new project has exactly one zone, so the last zone is also the first.
@@ -110,12 +110,12 @@ namespace WindowsFormsApplication1
         /// Create a new project. FOR HMI ONLY.
         /// </summary>
         /// <returns>The project</returns>
-        private ClassProject CreateANewProjectX()
+        private ClassProject CreateANewProject()
         {
-            ClassProject NewProjectToBeReturnX = new ClassProject();
+            ClassProject NewProjectToBeReturned = new ClassProject();
 
-            NewProjectToBeReturnX.ListOfZone.Add(new ClassZone());
-            return (NewProjectToBeReturnX);
+            NewProjectToBeReturned.ListOfZone.Add(new ClassZone());
+            return (NewProjectToBeReturned);
         }
 
         /// <summary>

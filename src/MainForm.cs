@@ -354,7 +354,7 @@ namespace WindowsFormsApplication1
             toolStripDropDownButtonDates.Text = customMultiCalendar1.StartCalendar.Year.ToString();
 
             //Ajout de la liste des commandes avec leurs iconos aux durée/repetition d'events graphiques.
-            customDailyScheduler1.SetLinkListOfAllCmdB(GlobalListOfAllCmd);
+            customDailyScheduler1.SetLinkListOfAllCmd(GlobalListOfAllCmd);
 
             //Ajout de la liste des commandes avec leurs iconos aux typical day et au transfert du maximum par type de sortie
             customTypicalDayList1.LinkListOfAllCmd = GlobalListOfAllCmd;
@@ -925,19 +925,19 @@ namespace WindowsFormsApplication1
             if (MyProject != null)
             {
                 ProjectPropertiesBox MyProjectPropertiesBox = new ProjectPropertiesBox();
-                MyProjectPropertiesBox.AssemblyProjectName = MyProject.Name;
-                MyProjectPropertiesBox.AssemblyAuthor = MyProject.Author;
-                MyProjectPropertiesBox.AssemblyClient = MyProject.Client;
-                MyProjectPropertiesBox.AssemblyModificationDate = MyProject.ModificationDate;
-                MyProjectPropertiesBox.AssemblyComments = MyProject.Comments;
-                MyProjectPropertiesBox.AssemblyDeviceName = MyProject.Device;
+                MyProjectPropertiesBox.ProjectName = MyProject.Name;
+                MyProjectPropertiesBox.ProjectAuthor = MyProject.Author;
+                MyProjectPropertiesBox.ProjectClient = MyProject.Client;
+                MyProjectPropertiesBox.ProjectModificationDate = MyProject.ModificationDate;
+                MyProjectPropertiesBox.ProjectComments = MyProject.Comments;
+                MyProjectPropertiesBox.ProjectDeviceName = MyProject.Device;
 
                 // When the device string holds reference and revision, only the name is shown.
                 // Remove(0, 16) drops the first 16 characters.
                 if (MyProject.Device.Length >= (DeviceRefLenght + DeviceRevLenght))
                 {
                     string tmpStr = MyProject.Device.Remove(0, (DeviceRefLenght + DeviceRevLenght));
-                    MyProjectPropertiesBox.AssemblyDeviceName = tmpStr;
+                    MyProjectPropertiesBox.ProjectDeviceName = tmpStr;
                 }
 
 
@@ -945,11 +945,11 @@ namespace WindowsFormsApplication1
                 // changed here.
                 if (MyProjectPropertiesBox.ShowDialog(this) == DialogResult.OK)
                 {
-                    MyProject.Name = MyProjectPropertiesBox.AssemblyProjectName;
-                    MyProject.Author = MyProjectPropertiesBox.AssemblyAuthor;
-                    MyProject.Client = MyProjectPropertiesBox.AssemblyClient;
-                    MyProject.ModificationDate = MyProjectPropertiesBox.AssemblyModificationDate;
-                    MyProject.Comments = MyProjectPropertiesBox.AssemblyComments;
+                    MyProject.Name = MyProjectPropertiesBox.ProjectName;
+                    MyProject.Author = MyProjectPropertiesBox.ProjectAuthor;
+                    MyProject.Client = MyProjectPropertiesBox.ProjectClient;
+                    MyProject.ModificationDate = MyProjectPropertiesBox.ProjectModificationDate;
+                    MyProject.Comments = MyProjectPropertiesBox.ProjectComments;
                     // The box is disposed on both the OK and the cancel path.
                     MyProjectPropertiesBox.Dispose();
                 }

@@ -15,7 +15,7 @@ namespace WindowsFormsApplication1
         /// Upper bound of MinuteOfTheDay (23:59 = 23*60+59 = 1439); nothing in this class enforces
         /// it.
         /// </summary>
-        private const int MinutesInADay = 1439;
+        private const int LastMinuteOfTheDay = 1439;
         private int fMinute;
         private Color fBackGroundColor;
         private UInt16 fOption;

@@ -28,31 +28,31 @@ namespace WindowsFormsApplication1
             buttonCancel.Text = AppText.StringPropertiesWindow09;
         }
 
-        public string AssemblyProjectName
+        public string ProjectName
         {
             get { return textBoxProjectName.Text; }
             set { textBoxProjectName.Text = value; }
         }
 
-        public string AssemblyAuthor
+        public string ProjectAuthor
         {
             get { return textBoxAuthor.Text; }
             set { textBoxAuthor.Text = value; }
         }
 
-        public string AssemblyClient
+        public string ProjectClient
         {
             get { return textBoxClient.Text; }
             set { textBoxClient.Text = value; }
         }
 
-        public DateTime AssemblyModificationDate
+        public DateTime ProjectModificationDate
         {
             get { return dateTimePickerModificationDate.Value; }
             set { dateTimePickerModificationDate.Value = value; }
         }
 
-        public string AssemblyComments
+        public string ProjectComments
         {
             get { return textBoxComments.Text; }
             set { textBoxComments.Text = value; }
@@ -61,7 +61,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Shown, not edited
         /// </summary>
-        public string AssemblyDeviceName
+        public string ProjectDeviceName
         {
             get { return textBoxDeviceName.Text; }
             set { textBoxDeviceName.Text = value; }

@@ -245,7 +245,7 @@ namespace Scheduler.Tests
             {
                 MainWindow.Answer(() => w.Click("nouveauProjetToolStripMenuItem1"), MainWindow.PickDevice("PlayerTM3.xml"), f =>
                 {
-                    ((ProjectPropertiesBox)f).AssemblyProjectName = "Shop";
+                    ((ProjectPropertiesBox)f).ProjectName = "Shop";
                     MainWindow.Ok(f);
                 });
                 w.Select(w.AddDay("Weekday"));

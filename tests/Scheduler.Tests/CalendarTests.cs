@@ -83,7 +83,7 @@ namespace Scheduler.Tests
             calendar.toolStripButtonDeleteTypcialDay_Click(null, EventArgs.Empty);
             Assert.Equal(new[] { D(3, 5) }, a.ListOfDates);
             Assert.Equal(Color.White, Day(calendar, D(3, 2)).BackColor);
-            calendar.DeleteAllDatesOfTypicalDayX(a);
+            calendar.DeleteAllDatesOfTypicalDay(a);
             Assert.Null(calendar.FindTypicalDay(D(3, 5)));
             calendar.FindForm().Dispose();
         }

@@ -43,7 +43,7 @@ namespace Scheduler.Tests
         static int Y(MainWindow w, int minute)
         {
             DayView v = w.DayView.dayView1;
-            return Enumerable.Range((int)(minute * v.ZoomedHeight), 4).First(y => v.ReturnTimeCodeAtXPos(y) == minute);
+            return Enumerable.Range((int)(minute * v.ZoomedHeight), 4).First(y => v.ReturnTimeCodeAtYPos(y) == minute);
         }
 
         // A left click on the event drawn at that minute.

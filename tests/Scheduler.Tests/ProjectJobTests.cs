@@ -78,9 +78,9 @@ namespace Scheduler.Tests
                     f =>
                     {
                         var box = (ProjectPropertiesBox)f;
-                        deviceShown = box.AssemblyDeviceName;
-                        box.AssemblyProjectName = "Shop";
-                        box.AssemblyAuthor = "Ann";
+                        deviceShown = box.ProjectDeviceName;
+                        box.ProjectName = "Shop";
+                        box.ProjectAuthor = "Ann";
                         MainWindow.Ok(f);
                     });
                 Assert.Equal(2, seen.Count);
@@ -230,17 +230,17 @@ namespace Scheduler.Tests
                 MainWindow.Answer(() => w.Click("projectPropertiesToolStripMenuItem"), f =>
                 {
                     var box = (ProjectPropertiesBox)f;
-                    deviceShown = box.AssemblyDeviceName;
-                    box.AssemblyProjectName = "Shop";
-                    box.AssemblyAuthor = "Ann";
-                    box.AssemblyClient = "Mall";
-                    box.AssemblyComments = "Line 1\r\nLine 2";
+                    deviceShown = box.ProjectDeviceName;
+                    box.ProjectName = "Shop";
+                    box.ProjectAuthor = "Ann";
+                    box.ProjectClient = "Mall";
+                    box.ProjectComments = "Line 1\r\nLine 2";
                     MainWindow.Ok(f);
                 });
                 Assert.Equal("Player TM3", deviceShown);
                 MainWindow.Answer(() => w.Click("projectPropertiesToolStripMenuItem"), f =>
                 {
-                    ((ProjectPropertiesBox)f).AssemblyAuthor = "Bob";
+                    ((ProjectPropertiesBox)f).ProjectAuthor = "Bob";
                     ((ProjectPropertiesBox)f).CancelButton.PerformClick();
                 });
                 Assert.Equal(new[] { "Shop", "Ann", "Mall", "Line 1\r\nLine 2" }, new[] { w.Project.Name, w.Project.Author, w.Project.Client, w.Project.Comments });
