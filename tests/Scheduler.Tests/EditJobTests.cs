@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Scheduler.Tests
 {
-    /// <summary>Editing typical days and events through the main window (jobs 13-26, 33, 34).</summary>
+    /// <summary>Editing typical days and events through the main window.</summary>
     public class EditJobTests
     {
         // A TM3 project holding these typical days (added through the Edit menu), the first one shown.
@@ -84,8 +84,6 @@ namespace Scheduler.Tests
         }
 
         static string[] Names(MainWindow w) { return w.Project.ListOfZone[0].ListOfTypicalDays.Select(d => d.Name).ToArray(); }
-
-        // ---- one test a job ----
 
         [Fact]
         public void AddTypicalDayFromTheEditMenuSelectsItAndRecordsAStep()
@@ -438,8 +436,8 @@ namespace Scheduler.Tests
             }
         }
 
-        // Issue 7: with the calendar tab shown, cut and copy take the typical day even when an event
-        // is still selected in the (hidden) day view.
+        // With the calendar tab shown, cut and copy take the typical day even when an event is still
+        // selected in the (hidden) day view.
         [Fact]
         public void CutOnTheCalendarTabKeepsTheTypicalDayOnTheClipboard()
         {

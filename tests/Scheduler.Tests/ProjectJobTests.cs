@@ -65,8 +65,6 @@ namespace Scheduler.Tests
             return AppText.ResourceManager.GetString(name, new CultureInfo("fr"));
         }
 
-        // ---- one test a job ----
-
         [Fact]
         public void NewProjectOnTheChosenDeviceTakesItsPropertiesAndLimits()
         {
