@@ -217,13 +217,13 @@ namespace WindowsFormsApplication1
                 }
 
                 // Set tool tips :
-                string theToolTipString = EmptyString;
+                string theToolTipString;
                 if (aECC.Description_String != EmptyString) theToolTipString = aECC.Description_String;
                 else theToolTipString = AppText.StringEventBox17;
-                string theValueLabelString = EmptyString;
+                string theValueLabelString;
                 if (aECC.ValueTitle != EmptyString) theValueLabelString = aECC.ValueTitle;
                 else theValueLabelString = AppText.StringEventBox01;
-                string theOptionLabelString = EmptyString;
+                string theOptionLabelString;
                 if (aECC.OptionTitle != EmptyString) theOptionLabelString = aECC.OptionTitle;
                 else theOptionLabelString = AppText.StringEventBox02;
                 // A French UI culture prefers the _fr strings and falls back to the default
@@ -360,8 +360,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void buttonCouleur_Click(object sender, EventArgs e)
         {
-            DialogResult theResult = colorDialog1.ShowDialog(this);
-            if (theResult == DialogResult.OK)
+            if (colorDialog1.ShowDialog(this) == DialogResult.OK)
             {
                 buttonCouleur.BackColor = colorDialog1.Color;
             }
@@ -594,7 +593,6 @@ namespace WindowsFormsApplication1
                 theCmdS.value = (ushort)((CommandParameterClass)comboBoxValue.SelectedItem).Value;
             if (numericUpDownValue.Visible)
                 theCmdS.value = (ushort)numericUpDownValue.Value;
-            theCmdS.option = 0xFF;
             if (comboBoxOption.Visible)
                 theCmdS.option = (byte)((CommandParameterClass)comboBoxOption.SelectedItem).Value;
             else

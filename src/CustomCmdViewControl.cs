@@ -137,7 +137,7 @@ namespace WindowsFormsApplication1
 
         private void ListZone_Paint(object sender, PaintEventArgs e)
         {
-            string aTextTampon = EmptyString;
+            string aTextTampon;
             if (LinkedMyMusicEvent != null)
             {
                 Graphics g = e.Graphics;
@@ -145,10 +145,10 @@ namespace WindowsFormsApplication1
                 int y = 0;
                 bool Toggle = false;
 
-                SolidBrush aBackGroundBrush = RowABrush;
-                SolidBrush aTextBrush = ListTextColorBrush;
+                SolidBrush aBackGroundBrush;
+                SolidBrush aTextBrush;
 
-                float x = 0;
+                float x;
                 int num = 0;
 
                 foreach (CommandStruct aCmd in LinkedMyMusicEvent.GetCommandArray)

@@ -234,7 +234,7 @@ namespace WindowsFormsApplication1
         private string ReturnAJustedString(Graphics aGraph, string aSourceStr, int aLenght)
         {
             string ret = EmptyString;
-            string PggStr = EmptyString;
+            string PggStr;
             string aStr = aSourceStr;
 
             for (int i = 0; i < aStr.Length; i++)
@@ -575,7 +575,6 @@ namespace WindowsFormsApplication1
         private MyMusicEventClass LookForExistingEventAtPosY(int aValue)
         {
             MyMusicEventClass ret = null;
-            double HourPosCompute = 0;
             // Integer division then multiplication rounds the font height down to an even number
             // of pixels. Example: 13 becomes 12. That is the height of the clickable band below
             // each event's top.
@@ -584,7 +583,7 @@ namespace WindowsFormsApplication1
             {
                 foreach (MyMusicEventClass aMyMusicEvent in MyTypicalDay.Events)
                 {
-                    HourPosCompute = aMyMusicEvent.MinuteOfTheDay * dayView1.ZoomedHeight;
+                    double HourPosCompute = aMyMusicEvent.MinuteOfTheDay * dayView1.ZoomedHeight;
                     int aMinCompute = (int)(HourPosCompute) - aTopOffset;
                     int aMaxCompute = (int)(HourPosCompute + HourDeltaCompute) - aTopOffset;
                     // There is no break, so where bands overlap the last matching event in list
@@ -748,7 +747,7 @@ namespace WindowsFormsApplication1
                         int LastTimeEvent = (int)(repeatEvent.numericUpDownUntilHH.Value * 60) + (int)(repeatEvent.numericUpDownUntilMM.Value);
                         int FirstTimeEvent = InternalSelectedEvent.MinuteOfTheDay;
                         int TimeBetweenEvent = (int)(repeatEvent.numericUpDownEveryHH.Value * 60) + (int)(repeatEvent.numericUpDownEveryMM.Value);
-                        int TimeCompute = 0;
+                        int TimeCompute;
                         // Counts whole steps from the start to the limit, in either direction.
                         // Example: start 600 (10:00), until 12:00 (720), every 30 min gives 120 /
                         // 30 = 4 copies at 630, 660, 690 and 720. Start 720, until 10:00 gives
@@ -951,8 +950,7 @@ namespace WindowsFormsApplication1
                 SetLastScrollPos();
                 IsLeaved = false;
             }
-            MyMusicEventClass aEvDown = null;
-            aEvDown = LookForExistingEventAtPosY(e.Y);
+            MyMusicEventClass aEvDown = LookForExistingEventAtPosY(e.Y);
             // The view is redrawn and the panel refilled only when the hit event differs. A press
             // on empty space clears the selection.
             if (aEvDown != InternalSelectedEvent)

@@ -77,7 +77,7 @@ namespace WindowsFormsApplication1
                         if (ListOfTypicalDays != null)
                         {
                             // On recherche son index dans la liste pour la deplacer ou copier. Si hors liste en remplace par l'index de la derniere D-T
-                            int IndexTarget = -1;
+                            int IndexTarget;
                             // Dropping below the last row targets the last template. Last() throws
                             // on an empty list, and the catch below then shows the exception
                             // message.
@@ -483,8 +483,7 @@ namespace WindowsFormsApplication1
                                 // Recopie.
                                 foreach (MyMusicEventClass E in FromTypicalDay.Events)
                                 {
-                                    string Copy = Serialize(E);
-                                    NewD.Events.Add((MyMusicEventClass)DeSerialize(Copy));
+                                    NewD.Events.Add((MyMusicEventClass)DeSerialize(Serialize(E)));
                                 }
                             }
 
@@ -537,14 +536,13 @@ namespace WindowsFormsApplication1
         /// </summary>
         private string Serialize(object ObjectToSerialize)
         {
-            String SerialString = null;
+            String SerialString;
 
             BinaryFormatter bf = new BinaryFormatter();
             using (MemoryStream ms = new MemoryStream())
             {
                 bf.Serialize(ms, ObjectToSerialize);
-                byte[] Array = ms.ToArray();
-                SerialString = Convert.ToBase64String(Array);
+                SerialString = Convert.ToBase64String(ms.ToArray());
             }
 
             return SerialString;
@@ -556,7 +554,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private object DeSerialize(string SerializationString)
         {
-            Object NewObject = null;
+            Object NewObject;
 
             Byte[] MyByte = Convert.FromBase64String(SerializationString);
             using (MemoryStream MyMemoryStream = new MemoryStream(MyByte))

@@ -126,8 +126,7 @@ namespace WindowsFormsApplication1
                 // Converts the mouse Y in client coordinates to a minute index by dividing by the
                 // per-minute height and truncating. For example, Y = 260 with ZoomedHeight 13
                 // gives minute 20.
-                Int32 aIndex = (Int32)((PointToClient(MousePosition).Y) / ZoomedHeight);
-                return aIndex;
+                return (Int32)((PointToClient(MousePosition).Y) / ZoomedHeight);
             }
         }
 
@@ -139,8 +138,7 @@ namespace WindowsFormsApplication1
         public Int32 ReturnTimeCodeAtYPos(Int32 aPosition)
         {
             // Takes a vertical pixel position and truncates it to a minute index in the same way.
-            Int32 aIndex = (Int32)(aPosition / ZoomedHeight);
-            return aIndex;
+            return (Int32)(aPosition / ZoomedHeight);
         }
 
 
@@ -176,11 +174,10 @@ namespace WindowsFormsApplication1
                 Int32 MainPeriodeCycleIndex = 0;
                 Int32 SecondaryPeriodeCycleIndex = 0;
                 Int32 ThirdPeriodCycleIndex=0;
-                double aPaintY_pos=0.0;                
-                SizeF aStrSize = new SizeF();
+                double aPaintY_pos;                
                 // The width of a formatted time string sets the width of the hour-text column.
                 // Coloured bands, minor lines and event shapes all start from it.
-                aStrSize = e.Graphics.MeasureString(aPaintTabIndexTime.ToShortTimeString(), Font);
+                SizeF aStrSize = e.Graphics.MeasureString(aPaintTabIndexTime.ToShortTimeString(), Font);
 
                 //Paint the Typical Day Dark Grey Left area if everythink is ok
                 if (MyTypicalDay != null)
@@ -294,7 +291,7 @@ namespace WindowsFormsApplication1
             if (MyTypicalDay != null)
             {
 
-                double aPosY = 0.0;
+                double aPosY;
                 Brush aBackColorMyMusicEvent;
                 Pen aPenGeneric;
                 // Integer halving then doubling rounds an odd font height down to even. A height
@@ -498,7 +495,7 @@ namespace WindowsFormsApplication1
         {
             String aReturnString = EmptyString;
 
-            String atestedString = EmptyString;
+            String atestedString;
             String aReadString = aSourceStr;
             for (Int32 aChareIndex = 0; aChareIndex < aReadString.Length; aChareIndex++)
             {

@@ -20,13 +20,11 @@ namespace WindowsFormsApplication1
             {
                 if (MyProject != null)
                     {
-                    object tmpData = null;
                     // Paste de MyMusiquePlayerClass.EVENT
                     if (Clipboard.ContainsData(ClipBoardType.EVENT.ToString()) && tabControl1.SelectedTab == tabPageEvents)
                         {
                         // Events are pasted only while the events tab is shown.
-                        tmpData = Clipboard.GetData(ClipBoardType.EVENT.ToString());
-                        MyMusicEventClass tmpValue = (MyMusicEventClass)DeSerialize((string)tmpData);
+                        MyMusicEventClass tmpValue = (MyMusicEventClass)DeSerialize((string)Clipboard.GetData(ClipBoardType.EVENT.ToString()));
                         if (tmpValue != null)
                             {
                             // Every edit here follows the same order:
@@ -43,8 +41,7 @@ namespace WindowsFormsApplication1
                         {
                         // A typical day is pasted whatever tab is shown. If the clipboard holds
                         // both formats, both are pasted.
-                        tmpData = Clipboard.GetData(ClipBoardType.TYPICALDAY.ToString());
-                        TypicalDayClass tmpValue = (TypicalDayClass)DeSerialize((string)tmpData);
+                        TypicalDayClass tmpValue = (TypicalDayClass)DeSerialize((string)Clipboard.GetData(ClipBoardType.TYPICALDAY.ToString()));
                         if (tmpValue != null)
                             {
                             Click_UpDateCurrentHistoState(null, null);
@@ -341,16 +338,14 @@ namespace WindowsFormsApplication1
                                 {
                                 eventBlocLineModel1[i - 1] = inputFile.ReadLine();
                                 }
-                            string tmpCmdString1 = "";
-                            string tmpCmdString2 = "";
+                            string tmpCmdString1;
+                            string tmpCmdString2;
                             // Events alternate between the two block models: the first event uses
                             // model 0, the second model 1, and so on.
                             bool boolModel = false;
                             List<string> MyCmdList = new List<string>();
                             foreach (MyMusicEventClass tmpEvent in customDailyScheduler1.MyTypicalDay.Events)
                                 {
-                                tmpCmdString1 = "";
-                                tmpCmdString2 = "";
                                 MyCmdList.Clear();
                                 foreach (CommandStruct cmd in tmpEvent.GetCommandArray)
                                     {
@@ -591,8 +586,6 @@ namespace WindowsFormsApplication1
         //
         private void SaveAppConfigIniFile(string ConfigFileName)
             {
-            string tmpString = string.Empty;
-
             using (StreamWriter outputFile = File.CreateText(ConfigFileName))
                 {
                 outputFile.WriteLine(TextConfig.StringConfigHeader01 + Assembly.GetExecutingAssembly().GetName().Name);
@@ -621,17 +614,14 @@ namespace WindowsFormsApplication1
             {
             if (File.Exists(ConfigFileName))
                 {
-                string tmpString = string.Empty;
                 using (StreamReader inputFile = File.OpenText(ConfigFileName))
                     {
-                    tmpString = inputFile.ReadToEnd();
+                    string tmpString = inputFile.ReadToEnd();
                     // Splitting on both characters leaves an empty entry between CR and LF. Empty
                     // lines never match a parameter, so they do no harm.
                     string[] TmpSplit = tmpString.Split('\n', '\r');
-                    string ParameterValueString = string.Empty;
-
                     // Language
-                    ParameterValueString = FindIniParameterInAText(TextConfig.StringConfigLanguage01, TextConfig.StringConfigLanguage02, TextConfig.StringConfigAssignOperator, TextConfig.StringConfigComment, TmpSplit);
+                    string ParameterValueString = FindIniParameterInAText(TextConfig.StringConfigLanguage01, TextConfig.StringConfigLanguage02, TextConfig.StringConfigAssignOperator, TextConfig.StringConfigComment, TmpSplit);
                     int tmpLang = 0;
                     // If parsing fails, tmpLang stays 0 and the enum value 0 is selected.
                     int.TryParse(ParameterValueString, out tmpLang);
@@ -642,7 +632,7 @@ namespace WindowsFormsApplication1
                     ProjectFilePath = ParameterValueString;
                     // Only keys 01 to 05 are read back; further saved entries are dropped. Empty
                     // values are skipped. Read from 05 to 01: each one goes to the front of the list.
-                    for (int i = 5; i >= 1; i--)
+                    for (int i = LastProjectFilesListMax; i >= 1; i--)
                         {
                         ParameterValueString = FindIniParameterInAText(TextConfig.StringConfigOpenedProject01, TextConfig.StringConfigOpenedProject03 + string.Format("{0:D2}", i), TextConfig.StringConfigAssignOperator, TextConfig.StringConfigComment, TmpSplit);
                         if (ParameterValueString != string.Empty)
@@ -659,12 +649,11 @@ namespace WindowsFormsApplication1
         private string FindIniParameterInAText(string aSection, string aParameter, string aAssignOperator, string aCommentSign, string[] aSplit)
             {
             string toReturn = string.Empty;
-            string tmpChaine = string.Empty;
+            string tmpChaine;
             int i = 0;
             foreach (string tmpStr in aSplit)
                 {
                 i++;
-                tmpChaine = string.Empty;
                 // trouve une ligne qui a le paramètre
                 if (tmpStr.IndexOf(aParameter) != -1)
                     {
@@ -717,8 +706,7 @@ namespace WindowsFormsApplication1
                 {
                 for (int i = 0; i < aIndex; i++)
                     {
-                    string tmpChaine = string.Empty;
-                    tmpChaine = TmpSplit[i].Trim();
+                    string tmpChaine = TmpSplit[i].Trim();
                     // si contient un commentaire suppression du commentaire
                     if (tmpChaine.IndexOf(aCommentSign) != -1)
                         {

@@ -90,7 +90,7 @@ namespace WindowsFormsApplication1
         {
             // The device picker uses the same marker and "1.00" version that OpenXMLDeviceLib
             // accepts.
-            SelectDeviceBox aSelectTypeBox = new SelectDeviceBox(DeviceLibFileMarker, "1.00");
+            SelectDeviceBox aSelectTypeBox = new SelectDeviceBox(DeviceLibFileMarker, DeviceLibFileVersion);
             // Select a valid device library file =>
             if (aSelectTypeBox.ShowDialog(this) == DialogResult.OK)
             {
@@ -150,7 +150,7 @@ namespace WindowsFormsApplication1
 
                 if (aFileMarker == DeviceLibFileMarker)
                 {
-                    if (aVersion == "1.00")
+                    if (aVersion == DeviceLibFileVersion)
                     {
                         //read HeaderDevice
                         aXMLReader.LoadXMLDeviceHeaderData(aTableCollection, ref this.DeviceRef, ref this.DeviceRev, ref this.DeviceName, ref this.OutputFileType, ref this.DeviceTypeDescription, ref this.DeviceTypeDescription_fr);
@@ -178,11 +178,11 @@ namespace WindowsFormsApplication1
                         // Pads the reference and revision with '-' up to 8 characters; longer
                         // values are left as they are. For example, "AB12" becomes "AB12----".
                         int aCpt = this.DeviceRef.Length + 1;
-                        for (; aCpt <= 8; aCpt++)
-                            this.DeviceRef = this.DeviceRef + "-";
+                        for (; aCpt <= DeviceRefLenght; aCpt++)
+                            this.DeviceRef = this.DeviceRef + Str_Filling_char;
                         aCpt = this.DeviceRev.Length + 1;
-                        for (; aCpt <= 8; aCpt++)
-                            this.DeviceRev = this.DeviceRev + "-";
+                        for (; aCpt <= DeviceRevLenght; aCpt++)
+                            this.DeviceRev = this.DeviceRev + Str_Filling_char;
                         #endregion
 
                         // These calls are kept in the same order, typical days, events, commands,
@@ -327,10 +327,9 @@ namespace WindowsFormsApplication1
                 FreeInternalProjectData(ref DestProject);
                 // Serialize and deserialize give a deep copy, so undo steps share no objects with
                 // the live project. The types involved must be serializable.
-                this.SerializeString = Serialize(SourceProject);
                 // The copy replaces the destination reference; a null destination is left
                 // unchanged, and nothing is copied.
-                DestProject = (ClassProject)DeSerialize(this.SerializeString);
+                DestProject = (ClassProject)DeSerialize(Serialize(SourceProject));
             }
         }
         /// <summary>
@@ -345,8 +344,7 @@ namespace WindowsFormsApplication1
                 // The caller's list is cleared before the reference is replaced, so a caller that
                 // still holds the old list sees it empty.
                 DestList.Clear();
-                this.SerializeString = Serialize(SourceList);
-                DestList = (List<DateTime>)DeSerialize(this.SerializeString);
+                DestList = (List<DateTime>)DeSerialize(Serialize(SourceList));
             }
         }
         /// <summary>
@@ -364,7 +362,7 @@ namespace WindowsFormsApplication1
             if (SourceProject != null)
             {
                 // Add the project only if it is a new one
-                bool aProjectSame = false;
+                bool aProjectSame;
                 if(this.UndoRedoIndex != null)
                     aProjectSame = this.CompareProject(SourceProject, this.UndoRedoIndex.Project);
                 else
@@ -606,9 +604,9 @@ namespace WindowsFormsApplication1
                 this.LastProjectFilesList.Remove(aProjectFilePath);
                 // Count is checked after the removal, so inserting the new path at the front keeps
                 // the list at 5 entries.
-                if (this.LastProjectFilesList.Count >= 5)
+                if (this.LastProjectFilesList.Count >= LastProjectFilesListMax)
                 {
-                    this.LastProjectFilesList.RemoveAt(4);
+                    this.LastProjectFilesList.RemoveAt(LastProjectFilesListMax - 1);
                 }
             }
 
@@ -640,7 +638,7 @@ namespace WindowsFormsApplication1
                 // Init number of bytes for header and calendar
                 uint aNbOfBytesToCreate = 75264;
                 // first zone for the moment
-                aNbOfBytesToCreate += (uint)(this.MyProject.ListOfZone[0].ListOfTypicalDays.Count * 2 * 48 * 30);
+                aNbOfBytesToCreate += (uint)(this.MyProject.ListOfZone[0].ListOfTypicalDays.Count * 2 * MinutesInADay);
                 // typical day name, color
                 aNbOfBytesToCreate += (uint)(this.MyProject.ListOfZone[0].ListOfTypicalDays.Count * (128 + 64));
                 // Each event adds 130 bytes: 2 for the command word and 128 for the comment. The
@@ -670,7 +668,7 @@ namespace WindowsFormsApplication1
                 // Default scheduler file
                 this.StockStringAtOffest(ref aCptBytes, 4, MainForm.SchedulerFileMarkerTM2Plus, ref aArrayToWrite);
                 // Default scheduler version
-                this.StockStringAtOffest(ref aCptBytes, 4, "1.00", ref aArrayToWrite);
+                this.StockStringAtOffest(ref aCptBytes, 4, MainForm.SchedulerFileVersionTM2Plus, ref aArrayToWrite);
                 // Device
                 this.StockStringAtOffest(ref aCptBytes, 120, this.MyProject.Device, ref aArrayToWrite);
                 // Name
@@ -747,7 +745,7 @@ namespace WindowsFormsApplication1
                     }
                     // Moves to the next day block whatever the number of events, so the blocks
                     // stay at fixed positions.
-                    aCptBytes += 2 * 48 * 30;
+                    aCptBytes += 2 * MinutesInADay;
                 }
                 // Typical days extended data, Name + Background color
                 foreach (TypicalDayClass aTypicalDay in aLocalZone.ListOfTypicalDays)
@@ -800,7 +798,7 @@ namespace WindowsFormsApplication1
                         byte B = 0;
                         // Default scheduler file
                         string aInfoString = this.ReadStringInByteTabAtOffset(ref aCptBytes, 8, aByteFromFile);
-                        if ((aInfoString.IndexOf(MainForm.SchedulerFileMarkerTM2Plus) != -1) && (aInfoString.IndexOf("1.00") != -1))
+                        if ((aInfoString.IndexOf(MainForm.SchedulerFileMarkerTM2Plus) != -1) && (aInfoString.IndexOf(MainForm.SchedulerFileVersionTM2Plus) != -1))
                         {
                             // Device
                             this.MyProject.Device = this.ReadStringInByteTabAtOffset(ref aCptBytes, 120, aByteFromFile);
@@ -902,7 +900,7 @@ namespace WindowsFormsApplication1
                         ushort aCpt = 0;
                         // Where the events block begins, worked out from the header count in the
                         // same way the writer sized it.
-                        uint aCptBytesBeginEventsData = aCptBytes + (uint)(aNumOfTypicalDay * 2 * 48 * 30) + (uint)(aNumOfTypicalDay * (128 + 64));
+                        uint aCptBytesBeginEventsData = aCptBytes + (uint)(aNumOfTypicalDay * 2 * MinutesInADay) + (uint)(aNumOfTypicalDay * (128 + 64));
 
                         for (ushort aCptTyD = 1; aCptTyD <= aNumOfTypicalDay; aCptTyD++)
                         {
@@ -948,7 +946,6 @@ namespace WindowsFormsApplication1
                                     }
                                     if (aCommentFound == false)
                                     {
-                                        aCptBytesFromLocalTypicalDay = aCptBytesBeginEventsData;
                                         for (ushort aCptCommands = 1; aCptCommands <= aNumOfEvents; aCptCommands++)
                                         {
                                             aCptBytesFromLocalTypicalDay = (uint)(aCptBytesBeginEventsData + (aCptCommands - 1) * (128 + 2));

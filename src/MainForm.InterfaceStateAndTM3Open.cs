@@ -195,7 +195,6 @@ namespace WindowsFormsApplication1
                         this.toolStripButtonCopy.Enabled = true;
                     }
 
-                    object aData = null;
                     // Paste turns on only when the clipboard holds data that deserializes into the
                     // expected type; event data counts only on the events tab with a typical day
                     // loaded, while typical-day data counts on any tab.
@@ -203,8 +202,7 @@ namespace WindowsFormsApplication1
                     {
                         if (Clipboard.ContainsData(ClipBoardType.EVENT.ToString()))
                         {
-                            aData = Clipboard.GetData(ClipBoardType.EVENT.ToString());
-                            MyMusicEventClass aEvent = (MyMusicEventClass)DeSerialize((string)aData);
+                            MyMusicEventClass aEvent = (MyMusicEventClass)DeSerialize((string)Clipboard.GetData(ClipBoardType.EVENT.ToString()));
                             if (aEvent != null)
                             {
                                 this.pasteToolStripMenuItem.Enabled = true;
@@ -214,8 +212,7 @@ namespace WindowsFormsApplication1
                     }
                     if (Clipboard.ContainsData(ClipBoardType.TYPICALDAY.ToString()))
                     {
-                        aData = Clipboard.GetData(ClipBoardType.TYPICALDAY.ToString());
-                        TypicalDayClass aTD = (TypicalDayClass)DeSerialize((string)aData);
+                        TypicalDayClass aTD = (TypicalDayClass)DeSerialize((string)Clipboard.GetData(ClipBoardType.TYPICALDAY.ToString()));
                         if (aTD != null)
                         {
                             this.pasteToolStripMenuItem.Enabled = true;
@@ -477,7 +474,6 @@ namespace WindowsFormsApplication1
         /// <returns>the integer</returns>
         private uint ReadUIntAtOffest(ref uint aStartOffset, byte[] aTabOfByte)
         {
-            uint aIndex = 0;
             TypeIntToWord aTemp = new TypeIntToWord();
             aTemp.HMSB = 0;
             aTemp.LMSB = 0;
@@ -489,8 +485,7 @@ namespace WindowsFormsApplication1
             aTemp.HLSB = aTabOfByte[aStartOffset++];
             aTemp.LLSB = aTabOfByte[aStartOffset++];
 
-            aIndex = aTemp.Value;
-            return aIndex;
+            return aTemp.Value;
         }
         //******************************************************************
         //*** Function ReadUShortAtOffest ***
@@ -503,22 +498,18 @@ namespace WindowsFormsApplication1
         /// <returns>the integer</returns>
         private ushort ReadUShortAtOffest(ref uint aStartOffset, byte[] aTabOfByte)
         {
-            ushort aIndex = 0;
             TypeIntToWord aTemp = new TypeIntToWord();
             aTemp.HMSB = 0;
             aTemp.LMSB = 0;
             aTemp.HLSB = 0;
             aTemp.LLSB = 0;
 
-            aTemp.HMSB = 0;
-            aTemp.LMSB = 0;
             // Big-endian two-byte read: bytes 05 A0 give 0x05A0 = 1440; the upper two bytes of the
             // 32-bit word stay zero so the cast to ushort loses nothing.
             aTemp.HLSB = aTabOfByte[aStartOffset++];
             aTemp.LLSB = aTabOfByte[aStartOffset++];
 
-            aIndex = (ushort)(aTemp.Value);
-            return aIndex;
+            return (ushort)(aTemp.Value);
         }
         //******************************************************************
         //*** Function ReadInvertUShortAtOffest ***
@@ -531,22 +522,18 @@ namespace WindowsFormsApplication1
         /// <returns>the integer</returns>
         private ushort ReadInvertUShortAtOffest(ref uint aStartOffset, byte[] aTabOfByte)
         {
-            ushort aIndex = 0;
             TypeIntToWord aTemp = new TypeIntToWord();
             aTemp.HMSB = 0;
             aTemp.LMSB = 0;
             aTemp.HLSB = 0;
             aTemp.LLSB = 0;
 
-            aTemp.HMSB = 0;
-            aTemp.LMSB = 0;
             // Same as ReadUShortAtOffest but little-endian: the first byte is the low byte, so
             // bytes 05 A0 give 0xA005.
             aTemp.LLSB = aTabOfByte[aStartOffset++];
             aTemp.HLSB = aTabOfByte[aStartOffset++];
 
-            aIndex = (ushort)(aTemp.Value);
-            return aIndex;
+            return (ushort)(aTemp.Value);
         }
         //******************************************************************
         //*** Fonction ReadDeviceInSchedulerFileTM3 ***
@@ -575,7 +562,7 @@ namespace WindowsFormsApplication1
                         // messages.
                         if (aMarker.IndexOf(SchedulerFileMarkerTM3) != -1)
                         {
-                            if (aMarker.IndexOf("1.00") != -1)
+                            if (aMarker.IndexOf(SchedulerFileVersionTM3) != -1)
                             {
                                 // Only the 128-byte device field right after the 8-byte marker is
                                 // read, so the project's device is replaced and nothing else
@@ -627,7 +614,7 @@ namespace WindowsFormsApplication1
                         // message.
                         if (aMarker.IndexOf(SchedulerFileMarkerTM2Plus) != -1)
                         {
-                            if (aMarker.IndexOf("1.00") != -1)
+                            if (aMarker.IndexOf(SchedulerFileVersionTM2Plus) != -1)
                             {
                                 MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);//le device a ecraser
                                 aResult = true;
@@ -709,29 +696,22 @@ namespace WindowsFormsApplication1
                         string aMarker = ReadStringInByteTabAtOffset(ref aIndex, 8, aContent);
                         if (aMarker.IndexOf(SchedulerFileMarkerTM3) != -1)
                         {
-                            if (aMarker.IndexOf("1.00") != -1)
+                            if (aMarker.IndexOf(SchedulerFileVersionTM3) != -1)
                             {
                                 MyProject.Device = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
                                 MyProject.Name = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
                                 MyProject.Author = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
                                 aMarker = ReadStringInByteTabAtOffset(ref aIndex, 32, aContent);
 
-                                int aDay = 0;
-                                int aMonth = 0;
-                                int aYear = 0;
-                                int aHour = 0;
-                                int aMin = 0;
-                                int aSec = 0;
-
                                 // The modification date text is read at fixed positions as
                                 // dd?MM?yyyy?HH?mm?ss; any other layout throws here and is caught
                                 // below, leaving aResult false.
-                                aDay = Convert.ToInt32(aMarker.Substring(0, 2));
-                                aMonth = Convert.ToInt32(aMarker.Substring(3, 2));
-                                aYear = Convert.ToInt32(aMarker.Substring(6, 4));
-                                aHour = Convert.ToInt32(aMarker.Substring(11, 2));
-                                aMin = Convert.ToInt32(aMarker.Substring(14, 2));
-                                aSec = Convert.ToInt32(aMarker.Substring(17, 2));
+                                int aDay = Convert.ToInt32(aMarker.Substring(0, 2));
+                                int aMonth = Convert.ToInt32(aMarker.Substring(3, 2));
+                                int aYear = Convert.ToInt32(aMarker.Substring(6, 4));
+                                int aHour = Convert.ToInt32(aMarker.Substring(11, 2));
+                                int aMin = Convert.ToInt32(aMarker.Substring(14, 2));
+                                int aSec = Convert.ToInt32(aMarker.Substring(17, 2));
                                 MyProject.ModificationDate = new DateTime(aYear,aMonth,aDay,
                                                                           aHour,aMin,aSec);
                                 MyProject.Client = ReadStringInByteTabAtOffset(ref aIndex, 128, aContent);
@@ -744,14 +724,12 @@ namespace WindowsFormsApplication1
                                 byte aNbZone = aContent[aIndex++];
 
                                 uint iZoneDataOffset = 0;
-                                uint iTempOffsetOfNextZone = 0;
                                 uint aCalendarOffset = 0;
 
                                 // The header is read field by field above, but the zone table
                                 // starts at the fixed Project_HeaderSize, not where the last
                                 // header read stopped.
                                 aIndex = Project_HeaderSize;
-                                iZoneDataOffset = 4096;//la 1ere adresse d'ecriture est toujours fixe
 
                                 // use of FreeInternalProjectData() to erase and free the previous project
                                 FreeInternalProjectData(ref MyProject);
@@ -763,8 +741,7 @@ namespace WindowsFormsApplication1
                                     ClassZone aTempZone = MyProject.ListOfZone[MyProject.ListOfZone.Count - 1];
 
                                     // Each zone record begins with the absolute file offset of its
-                                    // own data block; the 4096 set above is always overwritten
-                                    // before use.
+                                    // own data block.
                                     iZoneDataOffset = ReadUIntAtOffest(ref aIndex, aContent);
                                     aRed = aContent[aIndex++];
                                     aGreen = aContent[aIndex++];
@@ -840,16 +817,15 @@ namespace WindowsFormsApplication1
                                     }
 
                                     aCalendarOffset = iZoneDataOffset;
-                                    iTempOffsetOfNextZone = aCalendarOffset++;
+                                    aCalendarOffset++;
 
-                                    byte aTDIndexRef = 0;
                                     // The calendar holds one byte per day from 1 Jan 2000: 36607
                                     // days, so iDate 1 is 2000-01-01 and iDate 36607 is the last
                                     // day covered. A byte equal to TM3_Max_TypicalDay means no
                                     // typical day on that date.
                                     for (int iDate = 1; iDate <= 36607; iDate++)
                                     {
-                                        aTDIndexRef = aContent[aCalendarOffset];
+                                        byte aTDIndexRef = aContent[aCalendarOffset];
                                         if ((aTDIndexRef != TM3_Max_TypicalDay) && (aTDIndexRef < aTDNumber))
                                         {
                                             // The stored byte is used as a zero-based index into
@@ -859,14 +835,12 @@ namespace WindowsFormsApplication1
                                             aDate = aDate.Date.AddDays((iDate-1));
                                             aTempTD.ListOfDates.Add(new DateTime(aDate.Year,aDate.Month,aDate.Day));
                                         }
-                                        // This read only advances aCalendarOffset; the byte itself is
-                                        // read again at the top of the next pass.
-                                        aTDIndexRef = aContent[aCalendarOffset++];
+                                        aCalendarOffset++;
                                     }
 
                                 }
                                 aResult = true;
-                            }//if (aMarker.IndexOf("1.00") != -1)
+                            }//if (aMarker.IndexOf(SchedulerFileVersionTM3) != -1)
                             else
                             {
                                 MessageBox.Show(AppText.StringProjectFileErrorMsg01, AssemblyTitle + " " + AssemblyVersion, MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -216,7 +216,7 @@ namespace WindowsFormsApplication1
                 // 32 = 1608 bytes. The zone count byte then goes at offset 1608, which is well
                 // inside the 2048-byte header.
                 this.StockStringAtOffest(ref WriteOffset, 4, MainForm.SchedulerFileMarkerTM3, ref WriteCharTab);
-                this.StockStringAtOffest(ref WriteOffset, 4, "1.00", ref WriteCharTab);
+                this.StockStringAtOffest(ref WriteOffset, 4, SchedulerFileVersionTM3, ref WriteCharTab);
 
                 // Set device description
                 this.StockStringAtOffest(ref WriteOffset, 128, this.MyProject.Device, ref WriteCharTab);
@@ -509,8 +509,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void SetLanguageToUI()
         {
-            string ctrlstr = "";
-            string shiftstr = "";
+            string ctrlstr;
+            string shiftstr;
 
             {
                 // CTRL

@@ -325,7 +325,6 @@ namespace WindowsFormsApplication1
 
         List<string> LastProjectFilesList = new List<string>();
 
-        string SerializeString = "";
 
         /// <summary>
         /// UndoRedoIndex points at the current entry of UndoRedoList, or is null when there is no
@@ -936,8 +935,7 @@ namespace WindowsFormsApplication1
                 // Remove(0, 16) drops the first 16 characters.
                 if (MyProject.Device.Length >= (DeviceRefLenght + DeviceRevLenght))
                 {
-                    string tmpStr = MyProject.Device.Remove(0, (DeviceRefLenght + DeviceRevLenght));
-                    MyProjectPropertiesBox.ProjectDeviceName = tmpStr;
+                    MyProjectPropertiesBox.ProjectDeviceName = MyProject.Device.Remove(0, (DeviceRefLenght + DeviceRevLenght));
                 }
 
 
