@@ -177,7 +177,7 @@ namespace Scheduler.Tests
                 Assert.Equal("PLAYER2001.00.00Player TM2", w.Project.Device);
                 TypicalDayClass day = w.Day("Weekday");
                 MyMusicEventClass ev = day.Events.Single();
-                Assert.Equal(new[] { 8 * 60, 1, 7 }, new[] { ev.MinuteOfTheDay, (int)ev.GetCmd(0).code, (int)ev.GetCmd(0).value });
+                Assert.Equal(new[] { 8 * 60, 1, 7 }, new[] { ev.MinuteOfTheDay, ev.GetCmd(0).code, ev.GetCmd(0).value });
                 Assert.Equal("Open", ev.Comments);
                 Assert.Equal(new[] { date }, day.ListOfDates);
             }
