@@ -724,7 +724,6 @@ namespace WindowsFormsApplication1
                                 byte aNbZone = aContent[aIndex++];
 
                                 uint iZoneDataOffset = 0;
-                                uint aCalendarOffset = 0;
 
                                 // The header is read field by field above, but the zone table
                                 // starts at the fixed Project_HeaderSize, not where the last
@@ -816,8 +815,8 @@ namespace WindowsFormsApplication1
                                         }
                                     }
 
-                                    aCalendarOffset = iZoneDataOffset;
-                                    aCalendarOffset++;
+                                    // The calendar starts one byte after the typical-day count.
+                                    uint aCalendarOffset = iZoneDataOffset + 1;
 
                                     // The calendar holds one byte per day from 1 Jan 2000: 36607
                                     // days, so iDate 1 is 2000-01-01 and iDate 36607 is the last

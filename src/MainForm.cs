@@ -325,7 +325,6 @@ namespace WindowsFormsApplication1
 
         List<string> LastProjectFilesList = new List<string>();
 
-
         /// <summary>
         /// UndoRedoIndex points at the current entry of UndoRedoList, or is null when there is no
         /// history.
